@@ -1,0 +1,461 @@
+using Android.Bluetooth;
+using EvnoNo.Interfaces;
+using System;
+using Xamarin.Forms;
+using EvnoNo.Models;
+using System.Threading.Tasks;
+using System.Linq;
+namespace EvnoNo.Droid.Communication
+{
+    /// <summary>
+    /// Bluetooth transport to the register. The socket is created lazily by Open and is set to null
+    /// after any stream failure, so the next Read, ReadByte, Write or ReadAsync call reopens it
+    /// before retrying.
+    /// </summary>
+    public class Bluetooth : IBluetooth
+    {
+        #region Implementation of IBluetooth
+
+        public ConnectionType ConnectionType => throw new NotImplementedException();
+        private int count = 0;
+        public string Port { get => throw new NotImplementedException(); set => throw new NotImplementedException(); }
+        public string BaudRate { get => throw new NotImplementedException(); set => throw new NotImplementedException(); }
+
+        /// <summary>
+        /// Static, so every instance shares one device name, read from AppSettings.AdresaEchipament
+        /// when the type initializes. Setting BtName changes it for all instances.
+        /// </summary>
+        static string bluetoothName = EvnoNo.AppSettings.AdresaEchipament;
+        public string BtName { get => bluetoothName; set => bluetoothName = value; }
+
+        public string IpAdress { get => throw new NotImplementedException(); set => throw new NotImplementedException(); }
+
+        private BluetoothAdapter bluetoothAdapter { get; set; }
+        private BluetoothDevice bluetoothDevice { get; set; }
+        private BluetoothSocket bluetoothSocket { get; set; }
+        public bool IsOpen
+        {
+            get
+            {
+                // Throws if no socket has been opened yet, because bluetoothSocket starts out
+                // null.
+                return bluetoothSocket.IsConnected;
+            }
+        }
+
+
+        public int BytesToRead => throw new NotImplementedException();
+
+
+
+        private int countdevice = 0;
+        public void getAdapter()
+        {
+            bluetoothAdapter = BluetoothAdapter.DefaultAdapter;
+        }
+
+        public OperationResult getDevice()
+        {
+            OperationResult res = new OperationResult(true, "", "");
+            try
+            {
+                // The device is matched by its bonded name against AppSettings.AdresaEchipament.
+                // If no bonded device matches, bluetoothDevice ends up null while the result still
+                // reports success.
+                bluetoothDevice = bluetoothAdapter.BondedDevices.Where(bd => bd.Name == EvnoNo.AppSettings.AdresaEchipament).FirstOrDefault();
+
+            }
+            catch (Exception ex)
+            {
+                res.Succeded = false;
+                res.ResultInfo = ex.Message;
+                return res;
+            }
+            return res;
+
+        }
+
+
+        public OperationResult Close()
+        {
+            throw new NotImplementedException();
+        }
+
+        /// <summary>
+        /// The name argument is ignored, and the device is always looked up by
+        /// AppSettings.AdresaEchipament. Discovery is cancelled before connecting because an RFCOMM
+        /// connect competes with an ongoing scan.
+        /// </summary>
+        public OperationResult Open(string name)
+        {
+            OperationResult opRez = new OperationResult(true, "", "");
+
+            getAdapter();
+            bluetoothAdapter.StartDiscovery();
+            try
+            {
+                opRez = getDevice();
+                if (!opRez.Succeded)
+                {
+                    throw new Exception("Erroare de conexiune");
+                }
+            }
+            catch (Exception ex)
+            {
+                opRez.Succeded = false;
+                opRez.ResultInfo = ex.Message;
+                return opRez;
+            }
+            if (opRez.Succeded)
+            {
+                bluetoothAdapter.CancelDiscovery();
+
+                try
+                {
+                    // Uses the first service UUID that the bonded device advertises. If the device
+                    // advertises none, this throws and is reported through the catch below.
+                    string uuid = bluetoothDevice.GetUuids().FirstOrDefault().ToString();
+                    bluetoothSocket = bluetoothDevice.CreateRfcommSocketToServiceRecord(Java.Util.UUID.FromString(uuid));
+
+                }
+                catch (Exception ex)
+                {
+                    opRez.Succeded = false;
+                    opRez.ErrorCode = "";
+                    // ErrorLine is a fixed number and ErrorLineSource names the region, so the
+                    // caller can tell a socket-setup failure from a connect failure.
+                    opRez.ErrorLine = 80;
+                    opRez.ErrorLineSource = "Bluetooth.cs; ErrMessage: " + ex.Message +
+                        "; RegionName: BluetoothSocketSetup ";
+
+                    return opRez;
+                }
+
+            }
+            if (opRez.Succeded)
+            {
+                try
+                {
+                    bluetoothSocket.Connect();
+
+                }
+                catch (Exception ex)
+                {
+                    opRez.Succeded = false;
+                    opRez.ErrorCode = "";
+                    opRez.ErrorLine = 103;
+                    opRez.ErrorLineSource = "Bluetooth.cs; ErrMessage: " + ex.Message + "; RegionName: BluetoothSocketConnect ";
+
+                    return opRez;
+                }
+            }
+            return opRez;
+        }
+
+        public bool IsData()
+        {
+            return bluetoothSocket.InputStream.IsDataAvailable();
+        }
+
+        /// <summary>
+        /// Reads into the caller's buffer and returns that same array. The number of bytes actually
+        /// read is discarded, so any unread tail keeps its old contents.
+        /// </summary>
+        public byte[] Read(byte[] buffer, int ofset, int lenght)
+        {
+            while (true)
+            {
+                if (bluetoothSocket == null)
+                {
+                    OperationResult rez = Open(BtName);
+                    if (!rez.Succeded)
+                    {
+                        rez.ResultInfo = "Nu s-a putut conecta";
+                        throw new Exception("Nu s-a putut conecta");
+                    }
+                }
+
+                if (!bluetoothSocket.IsConnected)
+                {
+                    bluetoothSocket.Connect();
+                }
+
+                try
+                {
+                    bluetoothSocket.InputStream.Read(buffer, ofset, lenght);
+                    break;
+                }
+                catch (Exception ex)
+                {
+                    bluetoothSocket = null;
+                    // count is shared by Read and ReadAsync and is never reset. Only the very
+                    // first failure rethrows. Later failures drop the socket and loop, reopening
+                    // and trying again with no limit.
+                    count++;
+                    if (count == 1)
+                    {
+                        throw new Exception(ex.Message);
+                    }
+                }
+
+            }
+            return buffer;
+
+
+        }
+
+        /// <summary>
+        /// Returns the next non-zero byte, waiting up to 5 seconds per attempt. A zero from GetByte
+        /// is treated as a timeout, the socket is dropped, and the loop reopens and retries.
+        /// </summary>
+        public async Task<int> ReadByte()
+        {
+            int resp;
+
+            while (true)
+            {
+                if (bluetoothSocket == null)
+                {
+                    OperationResult rez = Open(BtName);
+                    if (!rez.Succeded)
+                    {
+                        rez.ResultInfo = "Nu s-a putut conecta";
+                        throw new Exception("Nu s-a putut conecta");
+                    }
+                }
+
+                try
+                {
+                    resp = await GetByte(5);
+                    if (resp == 0)
+                    {
+                        throw new Exception("Connection timeout");
+                    }
+
+                }
+                catch (Exception ex)
+                {
+                    bluetoothSocket = null;
+                    // This method never increments count, so it rethrows only if Read or ReadAsync
+                    // has already failed exactly once. Otherwise it retries with no limit.
+                    if (count == 1)
+                    {
+                        throw new Exception(ex.Message);
+                    }
+
+                    continue;
+                }
+                break;
+
+
+            }
+
+
+            return resp;
+        }
+
+        /// <summary>
+        /// Busy-polls the input stream until a non-zero byte arrives or the timer clears reading. A
+        /// zero byte from the device is skipped, and the return value 0 always means "nothing
+        /// received". ReadByte returns -1 at end of stream, and that value breaks out of the loop
+        /// like data.
+        /// </summary>
+        public async Task<int> GetByte(int timeoutInSeconds)
+        {
+            int foundByte = 0; bool reading = true;
+
+            try
+            {
+                // The timer callback returns false so it fires only once. reading is a captured
+                // local that is not marked volatile, and the loop below relies on seeing the
+                // change that the timer thread makes.
+                Xamarin.Forms.Device.StartTimer(
+            TimeSpan.FromSeconds(timeoutInSeconds),
+                   () => { reading = false; return false; });
+            }
+            catch (Exception ex)
+            {
+                return 0;
+            }
+            while (reading)
+            {
+                if (bluetoothSocket.InputStream.IsDataAvailable())
+                {
+                    foundByte = bluetoothSocket.InputStream.ReadByte();
+
+                }
+
+                if (foundByte != 0)
+                    break;
+            }
+            return foundByte;
+        }
+
+        private async Task<int> Getb()
+        {
+            return bluetoothSocket.InputStream.ReadByte();
+        }
+
+        /// <summary>
+        /// Writes the whole array in one call. On an I/O failure the socket is dropped and the loop
+        /// reopens and resends the full array, so a partially sent command can be sent again.
+        /// </summary>
+        public OperationResult Write(byte[] byteToSend)
+        {
+            OperationResult opRez = new OperationResult(true, "", "");
+
+            while (true)
+            {
+                if (bluetoothSocket == null)
+                {
+                    try
+                    {
+                        opRez = Open(BtName);
+                    }
+                    catch (Exception ex)
+                    {
+                        throw;
+                    }
+
+                    if (!opRez.Succeded)
+                    {
+                        opRez.Succeded = false;
+                        opRez.ErrorLineSource = "Nu s-a putut conecta";
+                        return opRez;
+                    }
+                }
+                try
+                {
+                    bluetoothSocket.OutputStream.Write(byteToSend, 0, byteToSend.Length);
+                    break;
+                }
+                catch (Exception ex)
+                {
+                    bluetoothSocket = null;
+                    if (count == 1)
+                    {
+                        throw new Exception(ex.Message);
+                    }
+                    continue;
+                }
+            }
+
+            return opRez;
+
+        }
+
+        /// <summary>
+        /// Calls Flush on the input stream and ignores any error. A connect failure is swallowed
+        /// too, and no result is returned.
+        /// </summary>
+        public void DiscardInBuffer()
+        {
+            if (bluetoothSocket == null)
+            {
+                OperationResult rez = Open(BtName);
+                if (!rez.Succeded)
+                {
+                    rez.Succeded = false;
+                    rez.ErrorLineSource = "Nu s-a putut conecta";
+                    return;
+                }
+            }
+            try
+            {
+                bluetoothSocket.InputStream.Flush();
+            }
+            catch (Exception ex)
+            {
+            }
+
+        }
+        public async Task<byte[]> ReadAsync(byte[] buffer, int ofset, int lenght)
+        {
+            while (true)
+            {
+                if (bluetoothSocket == null)
+                {
+                    OperationResult rez = Open(BtName);
+                    if (!rez.Succeded)
+                    {
+                        rez.ResultInfo = "Nu s-a putut conecta";
+                        throw new Exception("Nu s-a putut conecta");
+                    }
+                }
+
+                if (!bluetoothSocket.IsConnected)
+                {
+                    bluetoothSocket.Connect();
+                }
+
+                try
+                {
+                    // Fills the whole buffer starting at index 0, ignoring the ofset and lenght
+                    // arguments.
+                    await bluetoothSocket.InputStream.ReadAsync(buffer, 0, buffer.Length);
+                    break;
+                }
+                catch (Exception ex)
+                {
+                    bluetoothSocket = null;
+                    count++;
+                    if (count == 1)
+                    {
+                        throw new Exception(ex.Message);
+                    }
+                }
+            }
+            return buffer;
+
+        }
+
+        public int Avaible()
+        {
+            throw new NotImplementedException();
+        }
+
+        public byte[] Read()
+        {
+            throw new NotImplementedException();
+        }
+
+        /// <summary>
+        /// Same polling as GetByte, but with a 1000-second timer, and it does not reconnect when
+        /// the socket is null.
+        /// </summary>
+        public int ReadB()
+        {
+            int foundByte = 0; bool reading = true;
+
+
+            try
+            {
+                Xamarin.Forms.Device.StartTimer(
+            TimeSpan.FromSeconds(1000),
+                   () => { reading = false; return false; });
+            }
+            catch (Exception ex)
+            {
+                return 0;
+            }
+            while (reading)
+            {
+                if (bluetoothSocket.InputStream.IsDataAvailable())
+                {
+                    foundByte = bluetoothSocket.InputStream.ReadByte();
+
+                }
+                if (foundByte != 0)
+                    break;
+            }
+            return foundByte;
+        }
+
+        public int ReadExisting()
+        {
+            throw new NotImplementedException();
+        }
+
+        #endregion Implementation of IBluetooth
+    }
+}
