@@ -9,7 +9,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK
 {
     public abstract partial class FiscalDevice : global::Java.Lang.Object
     {
-        public sealed partial class Cmd255Name : global::Java.Lang.Enum
+        public sealed unsafe partial class Cmd255Name : global::Java.Lang.Enum
         {
             /// <summary>
             /// Each constant property reads the Java static field on every access; nothing is

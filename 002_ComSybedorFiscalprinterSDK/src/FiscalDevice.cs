@@ -4,7 +4,6 @@ using Java.Interop;
 using Java.Lang;
 using Java.IO;
 using Java.Text;
-using Java.Util.Logging;
 using Java.Util;
 namespace Com.Sybedor.Fiscalprinter.SDK {
 	/// <summary>
@@ -15,6 +14,34 @@ namespace Com.Sybedor.Fiscalprinter.SDK {
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/sybedor/fiscalprinter/SDK/FiscalDevice", DoNotGenerateAcw=true)]
 	public abstract partial class FiscalDevice : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/sybedor/fiscalprinter/SDK/FiscalDevice", typeof (FiscalDevice));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected FiscalDevice (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
 		/// <java-name>
 		/// defaultOpCode
 		/// </java-name>

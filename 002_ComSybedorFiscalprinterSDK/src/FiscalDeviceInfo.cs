@@ -6,10 +6,6 @@ using Android.Views;
 using Android.App;
 using Android.Content;
 using Java.Util;
-using Java.Util.Zip;
-using Java.Security;
-using Java.Security.Cert;
-using Java.Net;
 
 namespace Com.Sybedor.Fiscalprinter.SDK {
 	/// <summary>

@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 {
 	// Metadata.xml XPath class reference: /api/package[@name='com.sybedor.fiscalprinter.SDK.model.rou']/class[@name='FMP_P6X_ROU']
-	public partial class FMP_P6X_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.Rou.FiscalDevice
+	public partial class FMP_P6X_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice
 	{
 		#pragma warning disable 1591
 

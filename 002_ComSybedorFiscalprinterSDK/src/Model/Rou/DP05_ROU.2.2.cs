@@ -3,7 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou {
-	public partial class DP05_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.Rou.FiscalDevice {
+	public partial class DP05_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 
 		/// <summary>
 		/// The Register name and JNI signature must match the Java method exactly, and the third

@@ -3,7 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou {
-	public partial class DP05_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.Rou.FiscalDevice {
+	public partial class DP05_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model.rou']/class[@name='DP05_ROU']/method[@name='INIT' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='boolean']]"
 		[Register ("INIT", "(ZZ)V", "GetINIT_ZZHandler")]

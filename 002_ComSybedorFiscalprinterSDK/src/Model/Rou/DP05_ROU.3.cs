@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model.rou']/class[@name='DP05_ROU']"
-	public partial class DP05_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.FiscalDevice {
+	public partial class DP05_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model.rou']/class[@name='DP05_ROU']/method[@name='command107Variant4Version0' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"

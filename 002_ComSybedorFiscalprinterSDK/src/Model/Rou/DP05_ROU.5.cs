@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 {
-	public partial class DP05_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.Rou.FiscalDevice {
+	public partial class DP05_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model.rou']/class[@name='DP05_ROU']/method[@name='command202Variant0Version0' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("command202Variant0Version0", "(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;", "GetCommand202Variant0Version0_Ljava_lang_String_Handler")]
 		public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse? Command202Variant0Version0 (string? data)

@@ -174,12 +174,6 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 		/// </summary>
 		protected DP05_ROU (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		/// <summary>
-		/// Every JNI lookup in this class resolves against this class name. Method IDs are looked
-		/// up through the __id strings, so each "name.signature" string must match the Java class
-		/// exactly or the lookup fails at call time.
-		/// </summary>
-		static readonly Java.Interop.JniPeerMembers _members =  new Java.Interop.XAPeerMembers ("com/sybedor/fiscalprinter/SDK/model/rou/DP05_ROU", typeof (DP05_ROU));
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model.rou']/class[@name='DP05_ROU']/constructor[@name='DP05_ROU' and count(parameter)=1 and parameter[1][@type='com.sybedor.fiscalprinter.SDK.AbstractTransportProtocol']]"
 		[Register (".ctor", "(Lcom/sybedor/fiscalprinter/SDK/AbstractTransportProtocol;)V", "")]

@@ -2,8 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou {
-	[global::Android.Runtime.Register ("com/sybedor/fiscalprinter/SDK/model/rou/DP150_ROU", DoNotGenerateAcw=true)]
-	public partial class DP150_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.FiscalDevice {
+	public partial class DP150_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model.rou']/class[@name='DP150_ROU']/method[@name='INIT' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='boolean']]"

@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 {
-	public partial class DP150_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.Rou.FiscalDevice {
+	public partial class DP150_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 #pragma warning disable 0169
 		/// <summary>
 		/// Called from Java when the Java side invokes command64Variant0Version0. It resolves the

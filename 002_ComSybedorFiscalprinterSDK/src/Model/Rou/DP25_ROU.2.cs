@@ -10,7 +10,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou {
 	/// <java-name>
 	/// com/sybedor/fiscalprinter/SDK/model/rou/DP25_ROU
 	/// </java-name>
-	public partial class DP25_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.Rou.FiscalDevice {
+	public partial class DP25_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 
 		#pragma warning disable 0809
 		/// <summary>

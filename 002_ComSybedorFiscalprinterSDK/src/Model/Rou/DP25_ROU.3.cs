@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 {
-	public partial class DP25_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.FiscalDevice
+	public partial class DP25_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model.rou']/class[@name='DP25_ROU']/method[@name='command107Variant4Version0' and count(parameter)=1 and parameter[1][@type='java.lang.String:PLU']]"
 		[global::Android.Runtime.Register ("command107Variant4Version0", "(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;", "GetCommand107Variant4Version0_Ljava_lang_String_Handler")]

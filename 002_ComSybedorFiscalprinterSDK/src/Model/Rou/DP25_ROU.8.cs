@@ -5,7 +5,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou {
-	public partial class DP25_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.FiscalDevice {
+	public partial class DP25_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model.rou']/class[@name='DP25_ROU']/method[@name='command64Variant0Version0' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("command64Variant0Version0", "(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;", "GetCommand64Variant0Version0_Ljava_lang_String_Handler")]

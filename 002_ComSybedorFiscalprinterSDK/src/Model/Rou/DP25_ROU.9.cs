@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 {
-    public partial class DP25_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.Rou.FiscalDevice
+    public partial class DP25_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice
     {
 
 

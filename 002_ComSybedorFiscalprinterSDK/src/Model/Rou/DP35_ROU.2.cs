@@ -7,7 +7,7 @@ using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou {
 	// Metadata.xml XPath class reference: path="/api[@package='com.sybedor.fiscalprinter.SDK.model.rou']/class[@name='DP35_ROU']"
-	public partial class DP35_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.Rou.FiscalDevice {
+	public partial class DP35_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 		// Metadata.xml XPath method reference: path="/api[@package='com.sybedor.fiscalprinter.SDK.model.rou']/class[@name='DP35_ROU']/method[@name='INIT' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='boolean']]"
 		[Register ("INIT", "(ZZ)V", "GetINIT_ZZHandler")]
 		protected override unsafe void INIT (bool ChekInputParams, bool AutoCutInputParams)

@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 {
-    public partial class DP35_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.Rou.FiscalDevice {
+    public partial class DP35_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 	/// <summary>
 	/// Java calls this static entry point when a Java-side call to command125Variant1Version0 must
 	/// reach a .NET override. Its handles belong to the Java caller's frame, so nothing here

@@ -14,7 +14,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
         /// base class for that connector.
         /// </summary>
         [global::Android.Runtime.RegisterAttribute("command202Variant0Version0", "(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;", "GetCommand202Variant0Version0_Ljava_lang_String_Handler")]
-        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command202Variant0Version0([global::Android.Runtime.Register("data", "Ljava/lang/String;", "")] string data)
+        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command202Variant0Version0(string data)
         {
             // The method is looked up by this exact "name.(signature)" string. It must match the
             // Java method name and JNI descriptor character for character, or the call fails at
@@ -85,7 +85,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
         /// are not reachable from Java.
         /// </summary>
         [global::Android.Runtime.RegisterAttribute("command202Variant1Version0", "(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;", "GetCommand202Variant1Version0_Ljava_lang_String_Handler")]
-        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command202Variant1Version0([global::Android.Runtime.Register("data", "Ljava/lang/String;", "")] string data)
+        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command202Variant1Version0(string data)
         {
             const string __id = "command202Variant1Version0.(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;";
             IntPtr native_data = JNIEnv.NewString(data);
@@ -122,7 +122,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 #pragma warning restore 0169
 
         [global::Android.Runtime.RegisterAttribute("command203Variant0Version0", "(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;", "GetCommand203Variant0Version0_Ljava_lang_String_Handler")]
-        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command203Variant0Version0([global::Android.Runtime.Register("data", "Ljava/lang/String;", "")] string data)
+        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command203Variant0Version0(string data)
         {
             const string __id = "command203Variant0Version0.(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;";
             IntPtr native_data = JNIEnv.NewString(data);
@@ -160,7 +160,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 #pragma warning restore 0169
 
         [global::Android.Runtime.RegisterAttribute("command203Variant1Version0", "(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;", "GetCommand203Variant1Version0_Ljava_lang_String_Handler")]
-        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command203Variant1Version0([global::Android.Runtime.Register("data", "Ljava/lang/String;", "")] string data)
+        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command203Variant1Version0(string data)
         {
             const string __id = "command203Variant1Version0.(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;";
             IntPtr native_data = JNIEnv.NewString(data);
@@ -201,7 +201,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 #pragma warning restore 0169
 
         [global::Android.Runtime.RegisterAttribute("command204Variant0Version0", "(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;", "GetCommand204Variant0Version0_Ljava_lang_String_Handler")]
-        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command204Variant0Version0([global::Android.Runtime.Register("base64data", "Ljava/lang/String;", "")] string base64data)
+        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command204Variant0Version0(string base64data)
         {
             const string __id = "command204Variant0Version0.(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;";
             // The string is sent as is; any base64 validation happens on the Java side, if
@@ -244,7 +244,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 #pragma warning restore 0169
 
         [global::Android.Runtime.RegisterAttribute("command204Variant1Version0", "(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;", "GetCommand204Variant1Version0_Ljava_lang_String_Handler")]
-        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command204Variant1Version0([global::Android.Runtime.Register("flagStart", "Ljava/lang/String;", "")] string flagStart)
+        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command204Variant1Version0(string flagStart)
         {
             const string __id = "command204Variant1Version0.(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;";
             // Because the flag is passed as text, an empty string reaches Java as an empty string,
@@ -287,7 +287,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 #pragma warning restore 0169
 
         [global::Android.Runtime.RegisterAttribute("command205Variant0Version0", "(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;", "GetCommand205Variant0Version0_Ljava_lang_String_Handler")]
-        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command205Variant0Version0([global::Android.Runtime.Register("startStop", "Ljava/lang/String;", "")] string startStop)
+        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command205Variant0Version0(string startStop)
         {
             const string __id = "command205Variant0Version0.(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;";
             // A null startStop becomes Java null, not an empty string.
@@ -325,7 +325,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 #pragma warning restore 0169
 
         [global::Android.Runtime.RegisterAttribute("command205Variant1Version0", "(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;", "GetCommand205Variant1Version0_Ljava_lang_String_Handler")]
-        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command205Variant1Version0([global::Android.Runtime.Register("base64data", "Ljava/lang/String;", "")] string base64data)
+        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command205Variant1Version0(string base64data)
         {
             const string __id = "command205Variant1Version0.(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;";
             IntPtr native_base64data = JNIEnv.NewString(base64data);
@@ -366,7 +366,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 #pragma warning restore 0169
 
         [global::Android.Runtime.RegisterAttribute("command253Variant0Version0", "(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;", "GetCommand253Variant0Version0_Ljava_lang_String_Handler")]
-        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command253Variant0Version0([global::Android.Runtime.Register("servicePassword", "Ljava/lang/String;", "")] string servicePassword)
+        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command253Variant0Version0(string servicePassword)
         {
             const string __id = "command253Variant0Version0.(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;";
             // The password's local reference is released in finally, but the managed string stays
@@ -415,7 +415,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
         /// parameters.
         /// </summary>
         [global::Android.Runtime.RegisterAttribute("command253Variant1Version0", "(Ljava/lang/String;Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;", "GetCommand253Variant1Version0_Ljava_lang_String_Ljava_lang_String_Handler")]
-        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command253Variant1Version0([global::Android.Runtime.Register("servicePassword_old", "Ljava/lang/String;", "")] string servicePassword_old, [global::Android.Runtime.Register("servicePassword_new", "Ljava/lang/String;", "")] string servicePassword_new)
+        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command253Variant1Version0(string servicePassword_old, string servicePassword_new)
         {
             // The descriptor lists two String parameters in old-then-new order. The buffer below
             // must keep that order, or Java receives the passwords swapped.
@@ -562,7 +562,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
         /// The connector must match GetCommand35Variant0Version0_Ljava_lang_String_Handler exactly.
         /// </summary>
         [global::Android.Runtime.RegisterAttribute("command35Variant0Version0", "(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;", "GetCommand35Variant0Version0_Ljava_lang_String_Handler")]
-        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command35Variant0Version0([global::Android.Runtime.Register("inputText", "Ljava/lang/String;", "")] string inputText)
+        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command35Variant0Version0(string inputText)
         {
             const string __id = "command35Variant0Version0.(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;";
             // The text is converted with JNI's modified UTF-8 handling, so characters outside the
@@ -607,7 +607,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
         /// The connector must match GetCommand38Variant0Version0_Ljava_lang_String_Handler exactly.
         /// </summary>
         [global::Android.Runtime.RegisterAttribute("command38Variant0Version0", "(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;", "GetCommand38Variant0Version0_Ljava_lang_String_Handler")]
-        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command38Variant0Version0([global::Android.Runtime.Register("printHeader", "Ljava/lang/String;", "")] string printHeader)
+        public override unsafe global::Com.Sybedor.Fiscalprinter.SDK.FiscalResponse Command38Variant0Version0(string printHeader)
         {
             const string __id = "command38Variant0Version0.(Ljava/lang/String;)Lcom/sybedor/fiscalprinter/SDK/FiscalResponse;";
             // The header reference lives only for this call and is freed in finally.

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model.rou']/class[@name='DP35_ROU']"
-	public partial class DP35_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.FiscalDevice
+	public partial class DP35_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model.rou']/class[@name='DP35_ROU']/method[@name='command39Variant0Version0' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 {
-	public partial class DP35_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.FiscalDevice {
+	public partial class DP35_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 
 		/// <summary>
 		/// The name and JNI signature here must match the Java method exactly, because the runtime

@@ -3,7 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou {
-	public partial class DP35_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.Rou.FiscalDevice {
+	public partial class DP35_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 
 		/// <summary>
 		/// Called from Java when the Java side invokes command64Variant0Version0 on this object, so

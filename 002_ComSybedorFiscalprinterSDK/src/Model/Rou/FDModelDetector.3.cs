@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 {
-	public partial class FDModelDetector : global::Com.Sybedor.Fiscalprinter.SDK.Model.FiscalDevice {
+	public partial class FDModelDetector : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 
 		/// <summary>
 		/// Lazily builds and caches the delegate the runtime binds to the Java method. The Register

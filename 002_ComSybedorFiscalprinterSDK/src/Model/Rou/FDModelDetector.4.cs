@@ -1,5 +1,5 @@
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou {
- public partial class FDModelDetector : global::Com.Sybedor.Fiscalprinter.SDK.Model.Rou.FiscalDevice {
+ public partial class FDModelDetector : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 
 		/// <summary>
 		/// The Java name, the JNI signature and the handler name in this attribute must match the

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 {
-    public partial class FDModelDetector : global::Com.Sybedor.Fiscalprinter.SDK.Model.Rou.FiscalDevice
+    public partial class FDModelDetector : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice
     {
         /// <summary>
         /// Overrides the base FiscalDevice member and forwards to the Java method of the same name.

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou {
 
-	[global::Android.Runtime.Register ("com/sybedor/fiscalprinter/SDK/model/rou/FMP350_ROU", DoNotGenerateAcw=true)]
 	public partial class FMP350_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 
 		/// <summary>

@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 {
-	public partial class FMP350_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.Rou.FiscalDevice
+	public partial class FMP350_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice
 	{
 		/// <summary>
 		/// This getter is looked up by name from the third argument of the Register attribute on

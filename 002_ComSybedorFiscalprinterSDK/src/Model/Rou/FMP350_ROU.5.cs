@@ -10,7 +10,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou {
 	/// <java-name>
 	/// com/sybedor/fiscalprinter/SDK/model/rou/FMP350_ROU
 	/// </java-name>
-	public partial class FMP350_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.FiscalDevice {
+	public partial class FMP350_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 
 		#pragma warning disable 0169
 		/// <summary>

@@ -5,7 +5,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou {
-	[global::Android.Runtime.Register ("com/sybedor/fiscalprinter/SDK/model/rou/FMP350_ROU", DoNotGenerateAcw=true)]
 	public partial class FMP350_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 		/// <summary>
 		/// The first Register argument is the Java method name and the second its JNI signature.

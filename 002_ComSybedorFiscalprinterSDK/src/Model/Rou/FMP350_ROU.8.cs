@@ -9,7 +9,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou {
 	/// <java-name>
 	/// com/sybedor/fiscalprinter/SDK/model/rou/FMP350_ROU
 	/// </java-name>
-	public partial class FMP350_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.Rou.FiscalDevice {
+	public partial class FMP350_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 
 #pragma warning disable 0169
 		static IntPtr n_Command64Variant0Version0_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataType)

@@ -2,7 +2,7 @@ using Android.Runtime;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 {
-    public partial class FMP_P6X_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.Rou.FiscalDevice
+    public partial class FMP_P6X_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice
     {
         /// <summary>
         /// The Android runtime finds this getter by the name given as the third argument of the

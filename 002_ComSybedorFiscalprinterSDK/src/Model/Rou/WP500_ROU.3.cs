@@ -7,7 +7,7 @@ using Android.App;
 using Android.Widget;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou {
-	public partial class WP500_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.FiscalDevice {
+	public partial class WP500_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 		/// <summary>
 		/// Java finds this override through the name, JNI signature and handler name in this
 		/// attribute. If any of the three goes out of step with the Java method or with the static

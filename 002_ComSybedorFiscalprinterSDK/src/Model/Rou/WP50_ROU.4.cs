@@ -4,7 +4,7 @@ using System.Runtime.Versioning;
 using Android.Runtime;
 using Java.Interop;
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou {
-	public partial class WP50_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.Rou.FiscalDevice {
+	public partial class WP50_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 #pragma warning disable 0169
 		/// <summary>
 		/// The Register attribute on Command125Variant2Version0 names this method by string, so

@@ -7,7 +7,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou
 	/// <summary>
 	/// Model WP50 ROU
 	/// </summary>
-	public partial class WP50_ROU : global::Com.Sybedor.Fiscalprinter.SDK.Model.Rou.FiscalDevice {
+	public partial class WP50_ROU : global::Com.Sybedor.Fiscalprinter.SDK.FiscalDevice {
 
 #pragma warning disable 0169
 		/// <summary>

@@ -373,7 +373,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.Rou {
 		/// Every method and constructor lookup for this class goes through this one member table,
 		/// keyed by Java name and JNI signature.
 		/// </summary>
-		private static readonly global::Java.Interop.JniPeerMembers _members;
+		private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/sybedor/fiscalprinter/SDK/model/rou/WP50_ROU", typeof (WP50_ROU));
 
 		/// <summary>
 		/// The new modifier hides the base class_ref, so code here gets the WP50_ROU Java class

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer
 {
-	public partial class CmdConfig : global::Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer.SybedorFiscalDevice {
+	public partial class CmdConfig : global::Com.Sybedor.Fiscalprinter.SDK.Model.SybedorFiscalDevice {
 
 		/// <summary>
 		/// Maps to a Java Boolean object rather than a primitive, so the value can be true, false

@@ -3,7 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer {
-	public partial class CmdConfig : global::Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer.SybedorFiscalDevice {
+	public partial class CmdConfig : global::Com.Sybedor.Fiscalprinter.SDK.Model.SybedorFiscalDevice {
 		
 		/// <summary>
 		/// Cached delegate for the Java-to-managed getter callback. It is built on the first

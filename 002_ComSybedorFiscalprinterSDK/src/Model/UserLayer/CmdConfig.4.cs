@@ -11,7 +11,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer
 	/// <java-name>
 	/// com/sybedor/fiscalprinter/SDK/model/UserLayer/cmdConfig
 	/// </java-name>
-	public partial class CmdConfig : global::Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer.SybedorFiscalDevice {
+	public partial class CmdConfig : global::Com.Sybedor.Fiscalprinter.SDK.Model.SybedorFiscalDevice {
 
 #pragma warning disable 0169
 		/// <summary>

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer {
 // Metadata.xml XPath class reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model.UserLayer']/class[@name='cmdConfig']"
-public partial class CmdConfig : global::Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer.SybedorFiscalDevice {
+public partial class CmdConfig : global::Com.Sybedor.Fiscalprinter.SDK.Model.SybedorFiscalDevice {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model.UserLayer']/class[@name='cmdConfig']/method[@name='setKeySurcharge_value' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 	[Register ("setKeySurcharge_value", "(Ljava/lang/String;)V", "GetSetKeySurcharge_value_Ljava_lang_String_Handler")]

@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer {
 // Metadata.xml XPath class reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model.UserLayer']/class[@name='cmdConfig']"
 [global::Android.Runtime.Register ("com/sybedor/fiscalprinter/SDK/model/UserLayer/cmdConfig", DoNotGenerateAcw=true)]
-public partial class CmdConfig : global::Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer.SybedorFiscalDevice {
+public partial class CmdConfig : global::Com.Sybedor.Fiscalprinter.SDK.Model.SybedorFiscalDevice {
 	internal static IntPtr class_ref {
 		get {
 			return _members.JniPeerType.PeerReference.Handle;
@@ -589,33 +589,6 @@ public partial class CmdConfig : global::Com.Sybedor.Fiscalprinter.SDK.Model.Use
 	static Delegate cb_GetEcrMidnightWarning;
 	static Delegate cb_SetEcrMidnightWarning_Z;
 	static Delegate cb_GetEcrNumberBarcode;
-	static Delegate cb_GetEcrPluDailyClearing;
-	static Delegate cb_SetEcrPluDailyClearing_Z;
-	static Delegate cb_GetEcrSafeOpening;
-	static Delegate cb_SetEcrSafeOpening_Z;
-	static Delegate cb_GetEcrScaleBarMask;
-	static Delegate cb_SetEcrScaleBarMask_Ljava_lang_String_;
-	static Delegate cb_GetEmptyLineAfterTotal;
-	static Delegate cb_SetEmptyLineAfterTotal_Z;
-	static Delegate cb_GetExchangeRate;
-	static Delegate cb_SetExchangeRate_Ljava_lang_String_;
-	static Delegate cb_getFirmwareVersion;
-	static Delegate cb_GetForeignPrint;
-	static Delegate cb_SetForeignPrint_I;
-	static Delegate cb_GetHeaderChanges;
-	static Delegate cb_GetIntUseReceipts;
-	static Delegate cb_GetItemsCount;
-	static Delegate cb_SetItemsCount_Z;
-	static Delegate cb_GetKeyDiscountPercentage;
-	static Delegate cb_GetKeyDiscountValue;
-	static Delegate cb_getKeyDiscount_forbid;
-	static Delegate cb_setKeyDiscount_forbid_Z;
-	static Delegate cb_GetKeySurchargePercentage;
-	static Delegate cb_GetKeySurchargeValue;
-	static Delegate cb_getKeySurcharge_forbid;
-	static Delegate cb_setKeySurcharge_forbid_Z;
-	static Delegate cb_GetLANGateway;
-	static Delegate cb_SetLANGateway_Ljava_lang_String_;
 	static Delegate cb_GetLANIP;
 	static Delegate cb_SetLANIP_Ljava_lang_String_;
 	static Delegate cb_GetLANNetMask;

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer {
 // Metadata.xml XPath class reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model.UserLayer']/class[@name='cmdDisplay']"
 [global::Android.Runtime.Register ("com/sybedor/fiscalprinter/SDK/model/UserLayer/cmdDisplay", DoNotGenerateAcw=true)]
-public class CmdDisplay : global::Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer.SybedorFiscalDevice {
+public class CmdDisplay : global::Com.Sybedor.Fiscalprinter.SDK.Model.SybedorFiscalDevice {
 
 
 	/// <summary>

@@ -8,7 +8,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer {
 	/// com/sybedor/fiscalprinter/SDK/model/UserLayer/cmdInfo
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/sybedor/fiscalprinter/SDK/model/UserLayer/cmdInfo", DoNotGenerateAcw=true)]
-	public class CmdInfo : global::Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer.SybedorFiscalDevice {
+	public class CmdInfo : global::Com.Sybedor.Fiscalprinter.SDK.Model.SybedorFiscalDevice {
 		/// <summary>
 		/// This class wraps the Java SDK class cmdInfo on top of SybedorFiscalDevice. Each member
 		/// forwards to Java and nothing is stored on the managed side. class_ref is the JNI handle

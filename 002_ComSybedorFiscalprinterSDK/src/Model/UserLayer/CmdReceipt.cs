@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model.UserLayer']/class[@name='cmdReceipt']"
 	[global::Android.Runtime.Register ("com/sybedor/fiscalprinter/SDK/model/UserLayer/cmdReceipt", DoNotGenerateAcw=true)]
-	public class CmdReceipt : global::Com.Sybedor.Fiscalprinter.SDK.Model.Api.SybedorFiscalDevice {
+	public class CmdReceipt : global::Com.Sybedor.Fiscalprinter.SDK.Model.SybedorFiscalDevice {
 		/// <summary>
 		/// Every field and method lookup in this class goes through this cache. It is keyed by the
 		/// Java class name, including its lowercase "cmdReceipt", so renaming the managed class

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model.UserLayer']/class[@name='cmdReport']"
 	[global::Android.Runtime.Register ("com/sybedor/fiscalprinter/SDK/model/UserLayer/cmdReport", DoNotGenerateAcw=true)]
-	public class CmdReport : global::Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer.SybedorFiscalDevice {
+	public class CmdReport : global::Com.Sybedor.Fiscalprinter.SDK.Model.SybedorFiscalDevice {
 
 		/// <summary>
 		/// Every call below finds its Java method by name plus JNI signature through this table, so

@@ -9,7 +9,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer
 	/// for this type, so the Java class named here must exist in the vendor kit at run time.
 	/// </summary>
 	[Register("com/sybedor/fiscalprinter/SDK/model/UserLayer/cmdService", DoNotGenerateAcw = true)]
-	public class CmdService : SybedorFiscalDevice
+	public unsafe class CmdService : SybedorFiscalDevice
 	{
 		/// <summary>
 		/// All field, constructor and method lookups below go through this object. The Java class

@@ -6,7 +6,7 @@ using Java.Lang;
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model.UserLayer']/class[@name='DataWriter']"
 	[global::Android.Runtime.Register ("com/sybedor/fiscalprinter/SDK/model/UserLayer/DataWriter", DoNotGenerateAcw=true)]
-	public class DataWriter : global::Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer.SybedorFiscalDevice {
+	public class DataWriter : global::Com.Sybedor.Fiscalprinter.SDK.Model.SybedorFiscalDevice {
 		/// <summary>
 		/// JNI class handle of DataWriter, for code that needs the Java class directly.
 		/// </summary>

@@ -1,11 +1,12 @@
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Sybedor.Fiscalprinter.SDK.Model.UserLayer {
 	/// <java-name>
 	/// com/sybedor/fiscalprinter/SDK/model/UserLayer/cmd
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/sybedor/fiscalprinter/SDK/model/UserLayer/cmd", DoNotGenerateAcw=true)]
-	public partial class Cmd : global::Com.Sybedor.Fiscalprinter.SDK.Cmd {
+	public partial class Cmd : global::Java.Lang.Object {
 
 
 		/// <summary>

@@ -244,7 +244,7 @@ namespace Com.Sybedor.Util {
 				__args [0] = new JniArgumentValue (native_text);
 				// A null Throwable goes across as a null Java reference rather than failing on the
 				// managed side.
-				__args [1] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [1] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("error.(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 			}
 			finally
@@ -285,7 +285,7 @@ namespace Com.Sybedor.Util {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// This overload creates no local reference, so the finally only needs the
 				// KeepAlive.
-				__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("error.(Ljava/lang/Throwable;)V", this, __args);
 			}
 			finally
@@ -323,7 +323,7 @@ namespace Com.Sybedor.Util {
 			{
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_text);
-				__args [1] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [1] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("fatal.(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 			}
 			finally
