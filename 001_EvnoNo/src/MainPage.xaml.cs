@@ -10,10 +10,6 @@ using System.Timers;
 using EvnoNo.Bindings;
 using Syncfusion.XForms.Buttons;
 using Syncfusion.SfBusyIndicator.XForms;
-using EvnoNo.Enumerations;
-using EcmNet.DataBase;
-using EcmNet.EntityFramework;
-using EcmNet.Entity;
 using Xamarin.Essentials;
 using Newtonsoft.Json;
 using Microsoft.AppCenter.Analytics;
@@ -116,7 +112,7 @@ namespace EvnoNo
             }
             catch (Exception ex)
             {
-                EvnoNo.Utils.AppMethods.ErrorCapture(ex);
+                EvnoNo.AppMethods.ErrorCapture(ex);
             }
 
 

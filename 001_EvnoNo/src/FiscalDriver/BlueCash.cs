@@ -1930,7 +1930,7 @@ namespace EvnoNo.FiscalDriver
                             Console.WriteLine(i2);
                             Message.WriteLog("Vanzare", string.Format("BonOK = 0 ; EroareCode: {0} ; ErrorInfo: {1}",
                                 response.Replace("\t", "").Replace("-", ""),
-                                InterpretareErrori.GetError(response)));
+                                InterpretareErrori.GetError(response)), "");
 
                         }
                     }

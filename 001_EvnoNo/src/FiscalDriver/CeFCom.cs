@@ -394,14 +394,14 @@ namespace EvnoNo.FiscalDriver
             }
             for (int j = 0; j < array2.Length; j++)
             {
-                // Command characters are added through Class2.smethod_2 rather than by their raw
+                // Command characters are added through EuropeanEncoding.GetEncodedChar rather than by their raw
                 // char codes.
-                num += Class2.smethod_2(array2[j]);
+                num += EuropeanEncoding.GetEncodedChar(array2[j]);
             }
             // Only the last two decimal digits are kept, for example 1234 becomes 34, and it is
             // sent as "34".
             num %= 100;
-            return Class2.smethod_1($"{c}{sequence}{c3}{command}{num.ToString().PadLeft(2, '0')}{c2}");
+            return EuropeanEncoding.GetEncodedBytes($"{c}{sequence}{c3}{command}{num.ToString().PadLeft(2, '0')}{c2}");
         }
 
         private void EnsureEthernet()
@@ -414,7 +414,7 @@ namespace EvnoNo.FiscalDriver
 
         private void ApplyEncoding()
         {
-            Class2.smethod_0(EncodingType);
+            EuropeanEncoding.SetEncoding(EncodingType);
         }
     }
 }

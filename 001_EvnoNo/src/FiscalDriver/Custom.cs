@@ -46,7 +46,7 @@ namespace EvnoNo.FiscalDriver
                 Message = DependencyService.Get<IMessage>();
             }
 
-            comunicationElement = new CeFCom(drv);
+            comunicationElement = new CeFCom(ecmConnection);
         }
 
         public OperationResult ExecuteCommand(string command)

@@ -1799,6 +1799,14 @@ namespace EvnoNo.FiscalDriver
             return result_1;
         }
 
+        public async Task<OperationResult> ExportAnafFiles(DateTime deLa, DateTime panaLa, string exportPath)
+        {
+            OperationResult result = new OperationResult(false, "", "", null);
+            result.ErrorCode = CommonEcmErrors.OperatiuneIndisponibilaPeAcestModel.ErrorCode;
+            result.ResultInfo = CommonEcmErrors.OperatiuneIndisponibilaPeAcestModel.ErrorInfo;
+            return result;
+        }
+
 
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Text;
-using EvnoNo.Helpers;
 using EvnoNo.Interfaces;
 
 namespace EvnoNo.FiscalDriver

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using EvnoNo.Communication;
 using EvnoNo.FiscalDriver;
 
 namespace EvnoNo.FiscalDriver{

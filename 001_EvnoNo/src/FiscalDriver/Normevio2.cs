@@ -16,7 +16,7 @@ using Xamarin.Forms;
 
 namespace EvnoNo.FiscalDriver
 {
-    public class Normevio2 : IFiscalDriver
+    public class Normevio : IFiscalDriver
     {
         Setting setting;
         public Setting Setting
@@ -109,7 +109,7 @@ namespace EvnoNo.FiscalDriver
                 return Ping(BUSY, FPLibError.PRINTER_BUSY, ping_retries, false) == FPLibError.PRINTER_BUSY;
             }
         }
-        public Normevio2(IConnection drv = null, EvnoNo.Interfaces.IMessage message = null)
+        public Normevio(IConnection drv = null, EvnoNo.Interfaces.IMessage message = null)
         {
             // Code page 1252 is only available on .NET Standard after this provider is registered,
             // so it must run before GetEncoding below.
@@ -1046,7 +1046,7 @@ namespace EvnoNo.FiscalDriver
             OperationResult operationResult = new OperationResult(true, "", "", null);
 
 
-            string[] response = SendCommandGetArray("{0}", '/');
+            string[] response = SendCommandGetArray("{0}", '*');
 
             return operationResult;
         }
@@ -2933,15 +2933,14 @@ namespace EvnoNo.FiscalDriver
 
         /// <summary>
         /// Reads one reply frame for `cmd`. Each loop pass consumes one byte, except the pass after
-        /// STX, which reads the whole body at once. A normal frame therefore finishes in three
-        /// passes: STX, the length byte with the body, then ETX.
+        /// STX, which reads the whole body at once. The retry budget counts only RETRY bytes.
         /// </summary>
         internal byte[] GetResponse(byte[] cmd)
         {
             LastFullRespRaw.Clear();
             List<byte> response = new List<byte>();
             int retries = cmd_retries;
-            for (int i = 0; i < retries; i++)
+            while (true)
             {
                 int value;
                 try
@@ -3090,7 +3089,6 @@ namespace EvnoNo.FiscalDriver
                     throw new FPException(FPLibError.BAD_RESPONSE);
                 }
             }
-            throw new FPException(FPLibError.UNKNOWN_DEVICE);
         }
 
         private static int HexDigit(byte value)

@@ -4,7 +4,6 @@ using System.Dynamic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using EcmNetTools.Common;
 using Microsoft.AppCenter.Crashes;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
@@ -1147,15 +1146,16 @@ namespace EvnoNo.FiscalDriver
         }
 
         /// <summary>
-        /// Does not call Connect, so it uses the device from the last Connect or StartServer. If
-        /// there is none, the null access is caught and reported as a failure.
+        /// Connects first, as PrintBon and TestDriver do.
         /// </summary>
         public async Task<Models.OperationResult> XReport()
         {
             Models.OperationResult result = new Models.OperationResult(true, "", "", null);
             try
             {
-                result = device.HttpClient.SimpleRequestGet("/cgi/proc/printreport?10").Result;
+                result = Connect();
+                if (result.Succeded)
+                    result = device.HttpClient.SimpleRequestGet("/cgi/proc/printreport?10").Result;
             }
             catch (Exception ex)
             {
@@ -1172,14 +1172,16 @@ namespace EvnoNo.FiscalDriver
         }
 
         /// <summary>
-        /// Like XReport, this uses the existing device object without reconnecting.
+        /// Like XReport, this connects first.
         /// </summary>
         public async Task<Models.OperationResult> ZReport()
         {
             Models.OperationResult result = new Models.OperationResult(true, "", "", null);
             try
             {
-                result = device.HttpClient.SimpleRequestGet("/cgi/proc/printreport?0").Result;
+                result = Connect();
+                if (result.Succeded)
+                    result = device.HttpClient.SimpleRequestGet("/cgi/proc/printreport?0").Result;
             }
             catch (Exception ex)
             {
@@ -1210,7 +1212,9 @@ namespace EvnoNo.FiscalDriver
                 payment.Set("number", 1);
                 payment.Set("sum", value);
 
-                result = device.HttpClient.SimpleRequestPost("/cgi/chk", payment).Result;
+                result = Connect();
+                if (result.Succeded)
+                    result = device.HttpClient.SimpleRequestPost("/cgi/chk", payment).Result;
             }
             catch (Exception ex)
             {
@@ -1239,7 +1243,9 @@ namespace EvnoNo.FiscalDriver
                 payment.Set("number", 1);
                 payment.Set("sum", value);
                 
-                result = device.HttpClient.SimpleRequestPost("/cgi/chk", payment).Result;
+                result = Connect();
+                if (result.Succeded)
+                    result = device.HttpClient.SimpleRequestPost("/cgi/chk", payment).Result;
             }
             catch (Exception ex)
             {

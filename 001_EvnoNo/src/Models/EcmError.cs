@@ -15,8 +15,8 @@ namespace EvnoNo.Models
         private String errorInfo = "";
         private String errorObservation = "";
         /// <summary>
-        /// The Information default is always replaced, because the only constructor requires a
-        /// level.
+        /// The Information default is kept only by the parameterless constructor; the other one
+        /// requires a level.
         /// </summary>
         private ErrLevel errLevel = ErrLevel.Information;
 
@@ -27,6 +27,8 @@ namespace EvnoNo.Models
             errorObservation = _errorObservation;
             errLevel = _errLevel;
         }
+
+        public EcmError() { }
         #endregion Constructors
 
         #region Properties

@@ -1,4 +1,3 @@
-using EvnoNo.Enums;
 using System;
 
 namespace EvnoNo.Models

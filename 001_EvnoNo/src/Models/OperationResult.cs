@@ -29,6 +29,8 @@ namespace EvnoNo.Models
             read = _read;
         }
 
+        public OperationResult(bool _succeded, string _resultInfo = "") : this(_succeded, _resultInfo, "") { }
+
         public bool Succeded
         {
             get { return succeded; }

@@ -1,7 +1,6 @@
-using MelvavelNetTools.Models;
+using EcmNetTools.Models;
 using EvnoNo.CustomControls;
 using EvnoNo.Models;
-using EvnoNo.Services;
 using EvnoNo.Utils;
 using EvnoNo.Views;
 using System;
@@ -16,7 +15,7 @@ namespace EvnoNo.Pages
 {
     public partial class LicensingPage : ContentPage
     {
-        private async void SetBtnVisibility()
+        private async void LicenseMessage()
         {
             try
             {

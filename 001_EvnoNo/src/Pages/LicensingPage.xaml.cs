@@ -1,5 +1,4 @@
 using EvnoNo.Bindings;
-using EvnoNo.ConfigModels;
 using EvnoNo.CustomControls;
 using EvnoNo.Models;
 using EvnoNo.Views;

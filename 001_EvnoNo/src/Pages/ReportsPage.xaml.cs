@@ -5,9 +5,8 @@ using Xamarin.Forms.Xaml;
 using EvnoNo.Utils;
 using EvnoNo.Models;
 using EvnoNo.CustomControls;
-using EvnoNo.Services;
 using Syncfusion.ListView.XForms;
-using MelvavelNetTools.Models;
+using EcmNetTools.Models;
 using System.Runtime.CompilerServices;
 
 namespace EvnoNo.Pages

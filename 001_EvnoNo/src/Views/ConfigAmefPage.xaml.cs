@@ -1,12 +1,9 @@
 using System.IO.Ports;
 using EcmNetTools;
-using EvnoNo.Common.Entities;
 using EvnoNo.CustomControls;
-using EvnoNo.Managers;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using static EvnoNo.Common.Entities.Constants;
 
 namespace EvnoNo.Views
 {

@@ -5,14 +5,8 @@ using Xamarin.Forms.Xaml;
 
 namespace EvnoNo.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ConfigAmefPage : ContentView
     {
-        public ConfigAmefPage()
-        {
-            InitializeComponent();
-        }
-
         private static DataTemplate CreateItemTemplate()
         {
             // The factory runs once for each cell it creates, so cells share no views.

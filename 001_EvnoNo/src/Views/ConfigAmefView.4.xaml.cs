@@ -6,28 +6,10 @@ using EvnoNo.Utils;
 
 namespace EvnoNo.Views
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class ConfigAmefPage : ContentView
 	{
 		//	Eventos
 		public EventHandler BackClicked { get; set; }
-
-        /// <summary>
-        /// Phones get each section sized to the stored screen width; other platforms keep the
-        /// widths set in the markup.
-        /// </summary>
-        public ConfigAmefPage ()
-		{
-			InitializeComponent ();
-			if ( ( Device.RuntimePlatform == Device.Android ) || ( Device.RuntimePlatform == Device.iOS ) ) {
-				this.SettingsConectionLayout.WidthRequest = App.SCREEN_WIDTH;
-				this.SettingsOptionsLayout.WidthRequest = App.SCREEN_WIDTH;
-				this.SettingsInformationLayout.WidthRequest = App.SCREEN_WIDTH;
-			}
-			// UWP lists the Windows option collection and every other platform the Xamarin one, so
-			// the choice follows the running platform, not the device size.
-			this.OptionsListView.ItemsSource = (Device.RuntimePlatform == Device.UWP) ? AmefOptionsModel.Get(AmefOptionsModel.Collection.Windows) : AmefOptionsModel.Get(AmefOptionsModel.Collection.Xamarin);
-		}
 
 		//	Plantilla de cada opción de la lista
 		private static DataTemplate CreateOptionItemTemplate ()

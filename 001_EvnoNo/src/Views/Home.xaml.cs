@@ -9,7 +9,7 @@ using EvnoNo.Utils;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using MelvavelNetTools.Models;
+using EcmNetTools.Models;
 
 namespace EvnoNo.Views
 {

@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using EvnoNo.Bindings;
-using EvnoNo.Models.BACKUP;
 
 namespace EvnoNo.Views
 {

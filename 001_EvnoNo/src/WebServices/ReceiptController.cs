@@ -5,23 +5,12 @@ using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
 using EcmNetTools.Models;
-using EcmNetTools.Services;
-using EvnoNo.Drivers.Evolis;
-using EvnoNo.Drivers.Fiscalizare;
-using EvnoNo.Drivers.Itpay;
-using EvnoNo.Drivers.Essae;
-using EvnoNo.Drivers.Elzab;
 using EvnoNo.Interfaces;
 using EvnoNo.Models;
 using EvnoNo.Utils;
 using Newtonsoft.Json;
 using Unosquare.Labs.EmbedIO;
 using Unosquare.Labs.EmbedIO.Modules;
-using EcmString = EcmNetTools.Models.EcmString;
-using EvnoNo.Drivers.Elzab.Models;
-using EvnoNo.Drivers.SmartPay;
-using EvnoNo.Drivers.Essae.Models;
-using EvnoNo.Models.Attributes;
 
 namespace EvnoNo.WebServices
 {

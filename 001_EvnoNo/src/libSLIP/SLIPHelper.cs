@@ -250,7 +250,7 @@ namespace libSLIP
         }
 
         /// <summary>
-        /// Frame layout: command, data, a checksum over both (high byte first), the escaped result,
+        /// Frame layout: packNum, command, data, a checksum over them (high byte first), the escaped result,
         /// and then one unescaped 0xC0 end marker. The checksum is calculated before escaping, so
         /// it covers the raw bytes.
         /// </summary>
@@ -258,6 +258,7 @@ namespace libSLIP
         {
             List<byte> listBuffer = new List<byte>();
 
+            listBuffer.Add(packNum);
             listBuffer.Add(command);
             listBuffer.AddRange(buffer);
 

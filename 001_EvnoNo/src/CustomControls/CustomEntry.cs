@@ -1,0 +1,9 @@
+using Xamarin.Forms;
+
+namespace EvnoNo.CustomControls
+{
+    public partial class CustomEntry
+    {
+        private Color col;
+    }
+}
