@@ -6,7 +6,6 @@ using Android.Runtime;
 using AndroidX.AppCompat.App;
 using MelvavelNetTools;
 using EvnoNo.Droid.Servicii;
-using EvnoNo.MethodsAndModels;
 using Microsoft.AppCenter.Crashes;
 using System;
 using System.IO;
@@ -66,7 +65,7 @@ public class MainActivity : global::Xamarin.Forms.Platform.Android.FormsAppCompa
         AppSettings.LicenceInfo = await AppMethods.StatusLicenta();
         // Only the CD_SMT status starts the background service; any other status falls back to the
         // normal app screen.
-        if (AppSettings.LicenceInfo.Status == MelvavelNetTools.Models.LicenceStatus.CD_SMT || AppSettings.LicenceInfo.Status == MelvavelNetTools.Models.LicenceStatus.CD_SMT)
+        if (AppSettings.LicenceInfo.Status == EcmNetTools.Models.LicenceStatus.CD_SMT || AppSettings.LicenceInfo.Status == EcmNetTools.Models.LicenceStatus.CD_SMT)
         {
             AppSettings.LicenseStatus = AppSettings.LicenceInfo.Status;
             StartMonitoring();

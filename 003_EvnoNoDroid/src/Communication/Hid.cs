@@ -255,10 +255,8 @@ namespace EvnoNo.Droid.Communication
                     continue;
                 }
 
-                // A 1-byte payload whose length low byte is 22 is skipped and only extends the
-                // deadline. Note that the test reads revBuff[2], which is the length low byte, not
-                // the payload byte.
-                if (totalLength == 1 && revBuff[2] == 22)
+                // A 1-byte payload 0x16 (SYN, busy) is skipped and only extends the deadline.
+                if (totalLength == 1 && revBuff[SFIXEDLEN] == 22)
                 {
                     startTime = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
                     continue;
@@ -268,14 +266,13 @@ namespace EvnoNo.Droid.Communication
                 var subStr = BitConverter.ToString(pdata.ToArray()).Replace("-", " ");
 
                 // Payloads are appended in arrival order until a packet with flag 0xFF ends the
-                // message. On timeout, the last raw report is returned instead of the collected
-                // payload.
+                // message. On timeout, the payload collected so far is returned.
                 if (flag == 0xff)
                     return pdata.ToArray();
 
                 startTime = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
             }
-            return revBuff;
+            return pdata.ToArray();
 
 
         }

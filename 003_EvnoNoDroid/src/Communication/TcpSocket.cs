@@ -95,7 +95,7 @@ namespace EvnoNo.Droid.Communication
 
 						var my_challenge = System.Text.Encoding.ASCII.GetBytes("123456" + "\x0a");
 
-						tcpClient.GetStream().Write(my_challenge);
+						tcpClient.GetStream().Write(my_challenge, 0, my_challenge.Length);
 						tcpClient.GetStream().Write(wakeUp, 0, wakeUp.Length);
 						while (true)
 						{
@@ -111,11 +111,11 @@ namespace EvnoNo.Droid.Communication
 
 								case 0x50:
 									//send password
-									tcpClient.GetStream().Write(my_challenge);
+									tcpClient.GetStream().Write(my_challenge, 0, my_challenge.Length);
 									break;
 								case 0x70:
 									//send Challenge
-									tcpClient.GetStream().Write(my_challenge);
+									tcpClient.GetStream().Write(my_challenge, 0, my_challenge.Length);
 									break;
 								default:
 									return operationResult;

@@ -19,7 +19,6 @@ using Unosquare.Labs.EmbedIO;
 using Unosquare.Labs.EmbedIO.Constants;
 using Unosquare.Labs.EmbedIO.Modules;
 using Xamarin.Essentials;
-using Message = EvnoNo.Models.Message;
 
 namespace EvnoNo.Droid.Servicii
 {
@@ -190,7 +189,7 @@ namespace EvnoNo.Droid.Servicii
             timer.Start();
 
 
-            Driver = EvnoNo.Utils.Selector.Driver();
+            AppSettings.Driver = EvnoNo.Utils.Selector.Driver();
             Unosquare.Labs.EmbedIO.WebServer server = new Unosquare.Labs.EmbedIO.WebServer(urlPrefixes: new[] { "http://*:65400/" }, routingStrategy: RoutingStrategy.Regex, mode: HttpListenerMode.EmbedIO);
             server.EnableCors("*"); // Also use this method to set here from which address the requests are allowed
             server.RegisterModule(new CorsModule("", "Access-Control-Allow-Origin", "*"));

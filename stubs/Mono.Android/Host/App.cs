@@ -36,6 +36,12 @@ namespace Android.App
 		public static Context Context { get; } = new Application ();
 	}
 
+	public enum Result
+	{
+		Canceled = 0,
+		Ok = -1,
+	}
+
 	public enum StartCommandFlags
 	{
 	}

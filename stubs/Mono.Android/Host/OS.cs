@@ -16,23 +16,30 @@ namespace Android.OS
 
 		public bool IsCurrentThread => thread == System.Threading.Thread.CurrentThread;
 
-		// Runs the main-thread queue on the calling thread until MainLooper.Quit().
+		// Runs the main-thread queue on the calling thread until MainLooper.Quit(); Loop() may run again later.
 		public static void Loop ()
 		{
 			var main = MainLooper;
 			main.thread = System.Threading.Thread.CurrentThread;
+			var previous = SynchronizationContext.Current;
 			SynchronizationContext.SetSynchronizationContext (new LooperContext ());
-			foreach (var action in main.queue.GetConsumingEnumerable ())
-				action ();
+			try {
+				foreach (var action in main.queue.GetConsumingEnumerable ()) {
+					if (action == quit)
+						break;
+					action ();
+				}
+			} finally {
+				SynchronizationContext.SetSynchronizationContext (previous);
+				main.thread = null;
+			}
 		}
 
-		public void Quit () => queue.CompleteAdding ();
+		static readonly Action quit = () => {};
 
-		internal void Enqueue (Action action)
-		{
-			if (!queue.IsAddingCompleted)
-				queue.Add (action);
-		}
+		public void Quit () => queue.Add (quit);
+
+		internal void Enqueue (Action action) => queue.Add (action);
 
 		sealed class LooperContext : SynchronizationContext
 		{
