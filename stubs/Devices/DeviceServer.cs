@@ -10,6 +10,7 @@ namespace EvnoNo.Devices
     public abstract class DeviceServer : IDisposable
     {
         TcpListener listener;
+        readonly System.Collections.Generic.List<TcpClient> clients = new System.Collections.Generic.List<TcpClient>();
         public string Serial { get; }
         public string FiscalCode { get; }
         public int Port { get; private set; }
@@ -36,10 +37,12 @@ namespace EvnoNo.Devices
                 while (true)
                 {
                     var client = listener.AcceptTcpClient();
+                    lock (clients) clients.Add(client);
                     new Thread(() =>
                     {
                         using (client)
                             try { Serve(client.GetStream()); } catch (Exception) { }
+                        lock (clients) clients.Remove(client);
                     }) { IsBackground = true }.Start();
                 }
             }
@@ -56,6 +59,10 @@ namespace EvnoNo.Devices
             return buf;
         }
 
-        public virtual void Dispose() => listener?.Stop();
+        public virtual void Dispose()
+        {
+            listener?.Stop();
+            lock (clients) clients.ForEach(c => c.Close());
+        }
     }
 }
