@@ -57,7 +57,7 @@ namespace EvnoNo.Devices
                 switch (cmd)
                 {
                     case "3302":
-                        if (NonFiscal || PaymentDone || Paid > 0) return Refused;
+                        if (NonFiscal || PaymentDone || (Open && Paid > 0)) return Refused;
                         int nameLen = int.Parse(a.Substring(15, 2)), umLen = int.Parse(a.Substring(17 + nameLen, 2));
                         decimal price = N(a.Substring(4, 9), 2), qty = N(a.Substring(19 + nameLen + umLen, 9), 5);
                         if (!Open) { Open = true; Total = Paid = 0; Printed.Add("BON FISCAL " + (ReceiptNo + 1)); }

@@ -509,7 +509,7 @@ namespace EvnoNo.FiscalDriver
                                 }
                                 else
                                 {
-                                    string DocNo = CommandResult.ResultInfo.Split("\t".ToCharArray())[0];
+                                    string DocNo = CommandResult.ResultInfo.Split("\t".ToCharArray())[3];
                                     receiptResult.ResultInfo = DocNo;
                                     receiptResult.ErrorCode = "";
                                 }
@@ -526,8 +526,8 @@ namespace EvnoNo.FiscalDriver
                     else//inchis bon ok
                     {
                         receiptResult = CommandResult;
-                        // After a direct close, the document number is field 3 of the close reply.
-                        // After a close retried with a remainder, field 0 is used.
+                        // The document number is field 3 of the close reply, as after a close
+                        // retried with a remainder.
                         string DocNo = CommandResult.ResultInfo.Split("\t".ToCharArray())[3];
                         receiptResult.ResultInfo = DocNo;
                         receiptResult.ErrorCode = "";
@@ -816,8 +816,8 @@ namespace EvnoNo.FiscalDriver
         }
 
         /// <summary>
-        /// Prints an X report with command 69. Both failure paths set the connection-error text,
-        /// but only a failure whose text is already "Eroare conectare" shows a notification.
+        /// Prints an X report with command 69. A device error keeps its text; only a failure whose
+        /// text is "Eroare conectare" gets the connection-error text and a notification.
         /// </summary>
         public async Task<OperationResult> XReport()
         {
@@ -842,7 +842,6 @@ namespace EvnoNo.FiscalDriver
                     {
                         EcmError err = CommonEcmErrors.EroareConectareCasa;
                         returnResult.Succeded = false;
-                        returnResult.ResultInfo = err.ErrorInfo;
 
                         return returnResult;
                     }
@@ -854,8 +853,7 @@ namespace EvnoNo.FiscalDriver
         }
 
         /// <summary>
-        /// Prints a Z report with command 69. The error handling is the same as for the X report,
-        /// so any device error here is shown as a connection error.
+        /// Prints a Z report with command 69. The error handling is the same as for the X report.
         /// </summary>
         public async Task<OperationResult> ZReport()
         {
@@ -879,7 +877,6 @@ namespace EvnoNo.FiscalDriver
                     {
                         EcmError err = CommonEcmErrors.EroareConectareCasa;
                         returnResult.Succeded = false;
-                        returnResult.ResultInfo = err.ErrorInfo;
                         return returnResult;
                     }
                 }
@@ -914,7 +911,6 @@ namespace EvnoNo.FiscalDriver
                     {
                         EcmError err = CommonEcmErrors.EroareConectareCasa;
                         returnResult.Succeded = false;
-                        returnResult.ResultInfo = err.ErrorInfo;
                         return returnResult;
                     }
                 }
@@ -955,7 +951,6 @@ namespace EvnoNo.FiscalDriver
                     {
                         EcmError err = CommonEcmErrors.EroareConectareCasa;
                         returnResult.Succeded = false;
-                        returnResult.ResultInfo = err.ErrorInfo;
                         return returnResult;
                     }
                 }
@@ -993,7 +988,6 @@ namespace EvnoNo.FiscalDriver
                     {
                         EcmError err = CommonEcmErrors.EroareConectareCasa;
                         returnResult.Succeded = false;
-                        returnResult.ResultInfo = err.ErrorInfo;
 
                         return returnResult;
                     }

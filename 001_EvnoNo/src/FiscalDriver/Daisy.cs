@@ -900,8 +900,8 @@ namespace EvnoNo.FiscalDriver
                                 }
                                 else
                                 {
-                                    var resp = close.ResultInfo.Split("\t".ToCharArray());
-                                    receiptResult.ResultInfo = resp[0];
+                                    var resp = close.ResultInfo.Split(',');
+                                    receiptResult.ResultInfo = resp[resp.Length - 1];
                                     receiptResult.ErrorCode = "";
                                 }
                             }
@@ -1473,15 +1473,14 @@ namespace EvnoNo.FiscalDriver
         {
             OperationResult result = new OperationResult(false, "", "", null);
             // Cash in and cash out share command 70; a leading minus marks the amount as going
-            // out. "n2" follows the current culture, so a group or decimal comma can reach the
-            // device.
-            return await CustomCommand(70, amount.ToString("n2"));
+            // out.
+            return await CustomCommand(70, amount.ToString("0.00", CultureInfo.InvariantCulture));
         }
 
         public async Task<OperationResult> CashOut(decimal amount)
         {
             OperationResult result = new OperationResult(false, "", "", null);
-            return await CustomCommand(70, "-" + amount.ToString("n2"));
+            return await CustomCommand(70, "-" + amount.ToString("0.00", CultureInfo.InvariantCulture));
         }
 
         public async Task<OperationResult> DeschideSertar()

@@ -18,7 +18,7 @@ namespace EvnoNo.FiscalDriver
 {
     public class Normevio : IFiscalDriver
     {
-        Setting setting;
+        Setting setting = new Setting();
         public Setting Setting
         {
             get { return setting; }

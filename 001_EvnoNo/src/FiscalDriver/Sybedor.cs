@@ -1366,7 +1366,6 @@ namespace EvnoNo.FiscalDriver
                     EcmError err = new EcmError();
                     err = CommonEcmErrors.EroareConectareCasa;
                     receiptResult.Succeded = false;
-                    receiptResult.ResultInfo = err.ErrorInfo;
 
                     return receiptResult;
                 }
@@ -1423,7 +1422,6 @@ namespace EvnoNo.FiscalDriver
                     EcmError err = new EcmError();
                     err = CommonEcmErrors.EroareConectareCasa;
                     receiptResult.Succeded = false;
-                    receiptResult.ResultInfo = err.ErrorInfo;
 
                     return receiptResult;
                 }
@@ -1479,7 +1477,6 @@ namespace EvnoNo.FiscalDriver
                     EcmError err = new EcmError();
                     err = CommonEcmErrors.EroareConectareCasa;
                     receiptResult.Succeded = false;
-                    receiptResult.ResultInfo = err.ErrorInfo;
 
                     return receiptResult;
                 }
@@ -1518,7 +1515,6 @@ namespace EvnoNo.FiscalDriver
                     EcmError err = new EcmError();
                     err = CommonEcmErrors.EroareConectareCasa;
                     receiptResult.Succeded = false;
-                    receiptResult.ResultInfo = err.ErrorInfo;
 
                     return receiptResult;
                 }
@@ -1579,7 +1575,6 @@ namespace EvnoNo.FiscalDriver
                     EcmError err = new EcmError();
                     err = CommonEcmErrors.EroareConectareCasa;
                     receiptResult.Succeded = false;
-                    receiptResult.ResultInfo = err.ErrorInfo;
 
                     return receiptResult;
                 }
