@@ -1069,10 +1069,7 @@ namespace EvnoNo
                     discountValue = Convert.ToDecimal(GetNextPozDiscountValue(rec, lineNumber));
                     break;
                 case "1":
-                    // Reads the value at x.LineNumber - 1, one index before the one whose type was
-                    // checked on line 963. Type and value can therefore come from different
-                    // elements.
-                    decimal disccountTempPerc = Convert.ToDecimal(GetNextPozDiscountValue(rec, x.LineNumber - 1)) / 100;
+                    decimal disccountTempPerc = Convert.ToDecimal(GetNextPozDiscountValue(rec, lineNumber)) / 100;
                     discountValue = totalLineValue * disccountTempPerc;
                     break;
                 default: break;
