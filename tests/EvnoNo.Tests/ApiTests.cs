@@ -12,13 +12,12 @@ namespace EvnoNo.Tests
     // The HTTP API of the WebApi service, started as the system starts the app's service, with a Sybedor printer on the LAN.
     public class ApiTests
     {
-        // One printer for the whole run: the app keeps its LAN connection open, as to a printer that stays on.
-        static readonly SybedorDevice printer = (SybedorDevice)new SybedorDevice("DB4400031204", "RO123456").Start(3999);
+        static readonly SybedorDevice printer = TestApp.Printer;
 
         public ApiTests()
         {
             TestApp.Configure("Sybedor", "Lan", "127.0.0.1");
-            TestApp.OnMain(() => Application.Context.StartService(new Intent(Application.Context, typeof(WebApi))));
+            TestApp.StartApi();
             printer.Received.Clear();
         }
 

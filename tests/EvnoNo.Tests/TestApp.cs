@@ -17,13 +17,16 @@ namespace EvnoNo.Tests
     {
         public static readonly string Files = Path.Combine(Path.GetTempPath(), "evnono-tests-" + System.Diagnostics.Process.GetCurrentProcess().Id);
         public static int Kills;
+        // The LAN printer (Sybedor, port 3999) for the whole run: the app keeps its connection open, as to a printer that stays on.
+        public static readonly EvnoNo.Devices.SybedorDevice Printer = (EvnoNo.Devices.SybedorDevice)new EvnoNo.Devices.SybedorDevice("DB4400031204", "RO123456").Start(3999);
+        static bool apiStarted;
         static readonly object started = Start();
 
         static object Start()
         {
             Environment.SetEnvironmentVariable("EVNONO_FILES", Files);
             Environment.SetEnvironmentVariable("EVNONO_BT_DEVICES", "Printer=127.0.0.1:9101");
-            Environment.SetEnvironmentVariable("EVNONO_USB_DEVICES", "0403:6001=127.0.0.1:9105;0483:5750=127.0.0.1:9106");
+            Environment.SetEnvironmentVariable("EVNONO_USB_DEVICES", "0483:5740=127.0.0.1:9105;0483:5750=127.0.0.1:9106");
             Environment.SetEnvironmentVariable("EVNONO_FISCAL_SERVICE", "127.0.0.1:9108");
             Android.OS.Process.KillHandler = pid => Interlocked.Increment(ref Kills);
             AndroidHost.Host.Start();
@@ -55,6 +58,14 @@ namespace EvnoNo.Tests
             AppSettings.IsInit = true;
             AppSettings.SetSettings();
             Thread.Sleep(300);
+        }
+
+        // Starts the WebApi service as the system starts the app's service.
+        public static void StartApi()
+        {
+            if (apiStarted) return;
+            OnMain(() => Android.App.Application.Context.StartService(new Android.Content.Intent(Android.App.Application.Context, typeof(EvnoNo.Droid.Servicii.WebApi))));
+            apiStarted = true;
         }
 
         public static string Screen(string text, int timeoutMs = 15000)
