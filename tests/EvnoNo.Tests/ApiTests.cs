@@ -19,6 +19,7 @@ namespace EvnoNo.Tests
             TestApp.Configure("Sybedor", "Lan", "127.0.0.1");
             TestApp.StartApi();
             printer.Received.Clear();
+            printer.Open = false;
         }
 
         static JObject Reply(string response)

@@ -57,6 +57,7 @@ namespace EvnoNo.Tests
             AppSettings.AdresaEchipament = address;
             AppSettings.IsInit = true;
             AppSettings.SetSettings();
+            AppSettings.Driver = EvnoNo.Utils.Selector.Driver();
             Thread.Sleep(300);
         }
 

@@ -410,8 +410,8 @@ namespace EvnoNo.Views
 
         private void Btn_SaveSettings_Clicked(object sender, EventArgs e)
         {
-            // The web server is disposed before new mail and drawer settings are stored.
-            AppSettings.WebServer.Dispose();
+            // The web server, if it runs, is disposed before new mail and drawer settings are stored.
+            AppSettings.WebServer?.Dispose();
             AppSettings.EmailAdress = EmailEntry.Text;
             AppSettings.EmailSubject = EmailSubjectEntry.Text;
             AppSettings.Server = SMTPServerEntry.Text;

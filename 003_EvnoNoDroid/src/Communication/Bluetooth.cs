@@ -266,9 +266,8 @@ namespace EvnoNo.Droid.Communication
 
             try
             {
-                // The timer callback returns false so it fires only once. reading is a captured
-                // local that is not marked volatile, and the loop below relies on seeing the
-                // change that the timer thread makes.
+                // The timer callback runs on the main thread, so on that thread only the deadline
+                // below ends the wait.
                 Xamarin.Forms.Device.StartTimer(
             TimeSpan.FromSeconds(timeoutInSeconds),
                    () => { reading = false; return false; });
@@ -277,7 +276,8 @@ namespace EvnoNo.Droid.Communication
             {
                 return 0;
             }
-            while (reading)
+            var until = DateTime.Now.AddSeconds(timeoutInSeconds);
+            while (reading && DateTime.Now < until)
             {
                 if (bluetoothSocket.InputStream.IsDataAvailable())
                 {

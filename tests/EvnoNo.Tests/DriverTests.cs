@@ -1,0 +1,116 @@
+using System;
+using System.Net.Http;
+using System.Threading.Tasks;
+using EvnoNo.Devices;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace EvnoNo.Tests
+{
+    // Each driver, chosen by the brand setting, over a transport it uses, against its device stand-in:
+    // a receipt with two sales and a payment, then an X report, sent to the HTTP API as a point-of-sale program sends them.
+    public class DriverTests
+    {
+        const string Receipt = "[\"S^Paine^250^2000^buc^1^1\",\"S^Lapte^600^1000^l^2^1\",\"P^1^1100\"]";
+
+        // The app's own start (LoadingPage) tests whatever device is set when it gets there: wait until it is past that, so it does not share the device with the test.
+        static void Started()
+        {
+            TestApp.Ensure();
+            for (int i = 0; i < 150 && AndroidHost.Host.Render().Contains("== LoadingPage"); i++) System.Threading.Thread.Sleep(100);
+            TestApp.StartApi();
+        }
+
+        static (JObject Receipt, JObject Report) PrintAndReport(string brand, string protocol, string address)
+        {
+            Started();
+            TestApp.Configure(brand, protocol, address);
+            JObject Post(string body)
+            {
+                var response = TestApp.Send(HttpMethod.Post, "/api/Receipt", body);
+                Assert.StartsWith("200 ", response);
+                return JObject.Parse(response.Substring(4));
+            }
+            var result = (Post(Receipt), Post("[\"X^\"]"));
+            Assert.True((bool)result.Item1["ReceiptStatus"], result.Item1.ToString());
+            Assert.True((bool)result.Item2["ReceiptStatus"], result.Item2.ToString());
+            return result;
+        }
+
+        [Fact]
+        public void DaisyOverBluetooth()
+        {
+            using (var device = (DaisyDevice)new DaisyDevice("DY000001", "RO123456").Start(9101))
+            {
+                var result = PrintAndReport("Daisy", "Bluetooth", "Printer");
+                Assert.Equal(device.ReceiptNo.ToString(), (string)result.Receipt["ReceiptNumber"]);
+                Assert.Equal(11.00m, device.DayTotal);
+            }
+        }
+
+        [Fact]
+        public void NormevioOverUsbSerial()
+        {
+            using (var device = (NormevioDevice)new NormevioDevice("NV000001", "RO123456").Start(9105))
+            {
+                var result = PrintAndReport("Normevio", "Serial", "115200");
+                Assert.Equal(device.ReceiptNo.ToString(), (string)result.Receipt["ReceiptNumber"]);
+                Assert.Equal(11.00m, device.DayTotal);
+            }
+        }
+
+        [Fact]
+        public void CustomOverLan()
+        {
+            using (var device = (CustomDevice)new CustomDevice("CP000001", "RO123456").Start(9100))
+            {
+                var result = PrintAndReport("Custom", "Lan", "127.0.0.1");
+                Assert.Equal(11.00m, device.DayTotal);
+            }
+        }
+
+        [Fact]
+        public void OrgtechOverItsHttpInterface()
+        {
+            using (var device = new OrgtechDevice("OT000001", "RO123456").Start(0))
+            {
+                var result = PrintAndReport("Orgtech", "Lan", "127.0.0.1:" + device.Port);
+                Assert.Equal("1", (string)result.Receipt["ReceiptNumber"]);
+            }
+        }
+
+        [Fact]
+        public void PartnerOverUsbHid()
+        {
+            using (var device = new PartnerDevice("PT000001", "RO123456").Start(9106))
+            {
+                var result = PrintAndReport("Partner", "HID", "");
+                Assert.Equal("1", (string)result.Receipt["ReceiptNumber"]);
+            }
+        }
+
+        [Fact]
+        public void BlueCashThroughThePosFiscalService()
+        {
+            using (var device = (SybedorDevice)new SybedorDevice("BC000001", "RO123456").Start(9108))
+            {
+                var result = PrintAndReport("BlueCash", "BlueCash", "");
+                Assert.Equal(device.ReceiptNo.ToString(), (string)result.Receipt["ReceiptNumber"]);
+                Assert.Contains("69 X\t", device.Received);
+            }
+        }
+
+        [Fact]
+        public void NoDeviceSetUpAlertsTheUserAndRefuses()
+        {
+            Started();
+            TestApp.Configure("", "", "");
+            var reply = Task.Run(() => TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"X^\"]"));
+            TestApp.Screen("Serverul AMEF nu exista");
+            TestApp.Tap("Anulare");
+            Assert.True(reply.Wait(10000));
+            Assert.Contains("\"ReceiptStatus\":false", reply.Result);
+            Assert.Contains("Serverul AMEF nu exista", reply.Result);
+        }
+    }
+}
