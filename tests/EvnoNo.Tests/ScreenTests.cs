@@ -147,6 +147,7 @@ namespace EvnoNo.Tests
             Assert.Equal((true, false, "casa@firma.ro", "587"), (AppSettings.OpenDrawer, AppSettings.ForceDiscount, AppSettings.EmailAdress, AppSettings.Port));
             // Saving disposes the web server (ConfigAmefView.xaml.cs); the API is started again for the other tests.
             TestApp.OnMain(() => Context.StartService(new Intent(Context, typeof(WebApi))));
+            AppSettings.OpenDrawer = false;
         }
 
         [Theory]
