@@ -57,11 +57,17 @@ namespace EvnoNo.Tests
         }
 
         [Fact]
-        public void RideBodyIsDecryptedAndPrinted()
+        public void RideBodyIsDecryptedAndPrintedWithTheTrialLines()
         {
-            var reply = Reply(TestApp.Send(HttpMethod.Post, "/api/Ride", AppMethods.Encrypt("[\"S^Cursa^1500^1000^buc^1^1\",\"P^1^1500\"]")));
-            Assert.True((bool)reply["ReceiptStatus"], reply.ToString());
+            AppSettings.LicenseStatus = EcmNetTools.Models.LicenceStatus.Trial;
+            try
+            {
+                var reply = Reply(TestApp.Send(HttpMethod.Post, "/api/Ride", AppMethods.Encrypt("[\"S^Cursa^1500^1000^buc^1^1\",\"P^1^1500\"]")));
+                Assert.True((bool)reply["ReceiptStatus"], reply.ToString());
+            }
+            finally { AppSettings.LicenseStatus = default; }
             Assert.Contains(printer.Received, r => r.StartsWith("49 Cursa\t"));
+            Assert.Contains(printer.Received, r => r.StartsWith("54 *APLICATIE NELICENTIATA*\t"));
         }
 
         [Fact]
