@@ -49,6 +49,15 @@ namespace EvnoNo.Tests
         }
 
         [Fact]
+        public void TextLinesArePrintedAsANonFiscalReceipt()
+        {
+            var reply = Reply(TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"TL^Comanda 12^B^C\"]"));
+            Assert.True((bool)reply["ReceiptStatus"], reply.ToString());
+            Assert.Equal(new[] { "38", "42", "39" }, printer.Received.Select(r => r.Split(' ')[0]).ToArray());
+            Assert.StartsWith("42 Comanda 12\t", printer.Received[1]);
+        }
+
+        [Fact]
         public void ReceiptInTheUrlIsPrinted()
         {
             var reply = Reply(TestApp.Send(HttpMethod.Get, "/api/Receipt/" + System.Uri.EscapeDataString("[\"S^Apa^300^1000^buc^1^1\"]")));
