@@ -45,6 +45,8 @@ namespace EvnoNo.Tests
         static void Launch()
         {
             TestApp.Ensure();
+            // A start-up still under way would show its alerts over the new app: it is let reach its end or its prompt first.
+            Until(() => TestApp.OnMain(() => !(Xamarin.Forms.Application.Current?.MainPage is EvnoNo.Views.LoadingPage page) || page.Navigation.ModalStack.Count > 0), "start-up never ended");
             var old = Xamarin.Forms.Application.Current;
             TestApp.OnMain(() => { Context.StartActivity(Context.PackageManager.GetLaunchIntentForPackage(Context.PackageName)); return 0; });
             Until(() => Xamarin.Forms.Application.Current != old && Xamarin.Forms.Application.Current.MainPage != null, "app never relaunched");
