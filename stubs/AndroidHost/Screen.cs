@@ -91,6 +91,7 @@ namespace AndroidHost
                 add("entry", "\"" + input.Text + "\"" + (string.IsNullOrEmpty(input.Placeholder) ? "" : " (" + input.Placeholder + ")"));
                 return;
             }
+            if (e is DatePicker date) { add("date", date.Date.ToString(date.Format)); return; }
             if (e is Button b)
             {
                 var check = e.GetType().GetProperty("IsChecked")?.GetValue(e);
@@ -146,9 +147,11 @@ namespace AndroidHost
                 case "type":
                     {
                         if (parts.Length < 2 || page == null) return "error: usage: type NAME TEXT";
-                        var l = Scan(page).FirstOrDefault(x => x.Kind == "entry" && x.Name == parts[1]);
+                        var l = Scan(page).FirstOrDefault(x => (x.Kind == "entry" || x.Kind == "date") && x.Name == parts[1]);
                         if (l == null) return "error: no entry named " + parts[1];
-                        ((Entry)l.E).Text = parts.Length > 2 ? parts[2] : "";
+                        if (!(l.E is DatePicker d)) ((Entry)l.E).Text = parts.Length > 2 ? parts[2] : "";
+                        else if (parts.Length > 2 && DateTime.TryParseExact(parts[2], "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var day)) d.Date = day;
+                        else return "error: usage: type " + parts[1] + " yyyy-MM-dd";
                         return null;
                     }
                 case "pick":
