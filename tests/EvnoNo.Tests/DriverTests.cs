@@ -24,7 +24,7 @@ namespace EvnoNo.Tests
         static (JObject Receipt, JObject Report) PrintAndReport(string brand, string protocol, string address)
         {
             Started();
-            TestApp.Configure(brand, protocol, address);
+            if (brand != null) TestApp.Configure(brand, protocol, address);
             JObject Post(string body)
             {
                 var response = TestApp.Send(HttpMethod.Post, "/api/Receipt", body);
@@ -89,12 +89,20 @@ namespace EvnoNo.Tests
             }
         }
 
+        // On a BlueCash POS (the device model) the app's start sets the brand itself and tests the printer through the POS fiscal service.
         [Fact]
         public void BlueCashThroughThePosFiscalService()
         {
             using (var device = (SybedorDevice)new SybedorDevice("BC000001", "RO123456").Start(9108))
             {
-                var result = PrintAndReport("BlueCash", "BlueCash", "");
+                Environment.SetEnvironmentVariable("EVNONO_DEVICE_MODEL", "BlueCash");
+                try
+                {
+                    TestApp.Launch();
+                    Assert.Contains("== LicensingPage", TestApp.Screen("BC000001-"));
+                }
+                finally { Environment.SetEnvironmentVariable("EVNONO_DEVICE_MODEL", null); }
+                var result = PrintAndReport(null, null, null);
                 Assert.Equal(device.ReceiptNo.ToString(), (string)result.Receipt["ReceiptNumber"]);
                 Assert.Contains("69 X\t", device.Received);
             }

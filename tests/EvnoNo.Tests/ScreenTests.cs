@@ -31,26 +31,9 @@ namespace EvnoNo.Tests
             return screen;
         }
 
-        static void Until(Func<bool> done, string what)
-        {
-            for (var end = DateTime.Now.AddSeconds(15); !done(); Thread.Sleep(100))
-                Assert.True(DateTime.Now < end, what + "\n" + AndroidHost.Host.Render());
-        }
-
         static string[] Received() { lock (printer) return printer.Received.ToArray(); }
 
         static void ClearPrinter(bool open = false) { lock (printer) { printer.Received.Clear(); printer.Open = open; printer.Cash = 100; } }
-
-        // Launches MainActivity as the host does at start, and waits for the new App.
-        static void Launch()
-        {
-            TestApp.Ensure();
-            // A start-up still under way would show its alerts over the new app: it is let reach its end or its prompt first.
-            Until(() => TestApp.OnMain(() => !(Xamarin.Forms.Application.Current?.MainPage is EvnoNo.Views.LoadingPage page) || page.Navigation.ModalStack.Count > 0), "start-up never ended");
-            var old = Xamarin.Forms.Application.Current;
-            TestApp.OnMain(() => { Context.StartActivity(Context.PackageManager.GetLaunchIntentForPackage(Context.PackageName)); return 0; });
-            Until(() => Xamarin.Forms.Application.Current != old && Xamarin.Forms.Application.Current.MainPage != null, "app never relaunched");
-        }
 
         // A first start, as a fresh install: no settings file; ends on the settings screen it opens.
         static void FirstRun()
@@ -60,7 +43,7 @@ namespace EvnoNo.Tests
             AppSettings.IsInit = false;
             AppSettings.BrandEchipament = "";
             AppSettings.Connected = false;
-            Launch();
+            TestApp.Launch();
             TestApp.Screen("Neconfigurat");
             Do("tap Btn_Ok");
             TestApp.Screen("Selecteaza model...");
@@ -72,7 +55,7 @@ namespace EvnoNo.Tests
             TestApp.Configure("Sybedor", "Lan", "127.0.0.1");
             AppSettings.IsInit = false;
             AppSettings.SetSettings();
-            Launch();
+            TestApp.Launch();
             TestApp.Screen("X Raport");
         }
 
@@ -88,7 +71,7 @@ namespace EvnoNo.Tests
         {
             TestApp.Configure("Sybedor", "Lan", "127.0.0.1");
             ClearPrinter();
-            Launch();
+            TestApp.Launch();
         }
 
         [Fact]
@@ -167,7 +150,7 @@ namespace EvnoNo.Tests
             Do("tap " + tile);
             if (shown != null) TestApp.Screen(shown);
             if (value != null) { Do("type ValueEntry " + value); Do("tap Btn_Ok"); }
-            Until(() => Received().Any(r => r.StartsWith(command)), tile + " never sent " + command + ": " + string.Join(" | ", Received()));
+            TestApp.Until(() => Received().Any(r => r.StartsWith(command)), tile + " never sent " + command + ": " + string.Join(" | ", Received()));
         }
 
         [Theory]
@@ -181,7 +164,7 @@ namespace EvnoNo.Tests
             TestApp.Screen(page);
             if (action == null) return;
             Do(action);
-            Until(() => Received().Any(r => r.StartsWith(command)), page + " never sent " + command);
+            TestApp.Until(() => Received().Any(r => r.StartsWith(command)), page + " never sent " + command);
         }
 
         [Fact]
@@ -260,7 +243,7 @@ namespace EvnoNo.Tests
             AppSettings.DownloadUrlExtension = "Current";
             DoubleTapTitle();
             AppSettings.DownloadUrlExtension = "Current";
-            Launch();
+            TestApp.Launch();
             TestApp.Screen("Neconfigurat");
             Assert.Equal("Preview", AppSettings.DownloadUrlExtension);
             var text = File.ReadAllText(settingsFile);

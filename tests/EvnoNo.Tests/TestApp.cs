@@ -48,6 +48,23 @@ namespace EvnoNo.Tests
             return result;
         }
 
+        public static void Until(Func<bool> done, string what)
+        {
+            for (var end = DateTime.Now.AddSeconds(15); !done(); Thread.Sleep(100))
+                Assert.True(DateTime.Now < end, what + "\n" + AndroidHost.Host.Render());
+        }
+
+        // Launches MainActivity as the host does at start, and waits for the new App.
+        public static void Launch()
+        {
+            Ensure();
+            // A start-up still under way would show its alerts over the new app: it is let reach its end or its prompt first.
+            Until(() => OnMain(() => !(Xamarin.Forms.Application.Current?.MainPage is EvnoNo.Views.LoadingPage page) || page.Navigation.ModalStack.Count > 0), "start-up never ended");
+            var old = Xamarin.Forms.Application.Current;
+            OnMain(() => { var context = Android.App.Application.Context; context.StartActivity(context.PackageManager.GetLaunchIntentForPackage(context.PackageName)); return 0; });
+            Until(() => Xamarin.Forms.Application.Current != old && Xamarin.Forms.Application.Current.MainPage != null, "app never relaunched");
+        }
+
         // The device settings, saved as the settings screen saves them.
         public static void Configure(string brand, string protocol, string address)
         {

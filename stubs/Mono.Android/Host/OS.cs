@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.OS: the host's main-thread queue (Looper, Handler), Build read off this machine,
+// Stand-in for Mono.Android's Android.OS: the host's main-thread queue (Looper, Handler), Build read off this machine (Model: EVNONO_DEVICE_MODEL when set),
 // and Process.KillProcess, which calls KillHandler (default: the host program exits).
 using System;
 using System.Collections.Concurrent;
@@ -84,7 +84,7 @@ namespace Android.OS
 	{
 		public static string Manufacturer => "unknown";
 		public static string Id => Environment.OSVersion.VersionString;
-		public static string Model => Environment.MachineName;
+		public static string Model => Environment.GetEnvironmentVariable ("EVNONO_DEVICE_MODEL") ?? Environment.MachineName;
 		public static string Product => Environment.MachineName;
 		// API 29+ gives apps no serial number.
 		public static string GetSerial () => "unknown";
