@@ -1,4 +1,4 @@
-// Starts a fiscal device stand-in: mono Devices.exe <Name> <port> [serial] [fiscalCode]
+// Starts a fiscal device stand-in and prints what it receives, one line each: mono Devices.exe <Name> <port> [serial] [fiscalCode]
 using System;
 using System.Threading;
 
@@ -18,8 +18,11 @@ namespace EvnoNo.Devices
             type.GetMethod("Start", new[] { typeof(int) }).Invoke(device, new object[] { int.Parse(args[1]) });
             var port = type.GetProperty("Port").GetValue(device);
             Console.WriteLine(type.Name + " listening on 127.0.0.1:" + port);
-            Thread.Sleep(Timeout.Infinite);
-            return 0;
+            var received = type.GetField("Received")?.GetValue(device) as System.Collections.Generic.List<string>; // Orgtech and Partner keep none
+            for (int printed = 0; ; Thread.Sleep(100))
+                lock (device)
+                    for (; received != null && printed < received.Count; printed++)
+                        Console.WriteLine(received[printed]);
         }
     }
 }
