@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Net.Http;
 using System.Threading;
@@ -165,6 +166,32 @@ namespace EvnoNo.Tests
             if (action == null) return;
             Do(action);
             TestApp.Until(() => Received().Any(r => r.StartsWith(command)), page + " never sent " + command);
+        }
+
+        // Two exports of the current month, each after new Z reports: each zip holds every Z file the printer lists.
+        [Fact]
+        public void XmlExportZipsEveryZFileOfThePeriod()
+        {
+            TestApp.StartApi();
+            Home();
+            ClearPrinter();
+            var from = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+            var to = from.AddMonths(1).AddDays(-1);
+            var zip = AppSettings.LocatieXML + "/XML_Perioada_" + from.ToString("dd-MM-yyyy") + "_" + to.ToString("dd-MM-yyyy") + ".zip";
+            Do("tap Raport XML");
+            TestApp.Screen("== ExportXml");
+            Do("type FromDate " + from.ToString("yyyy-MM-dd"));
+            Do("type ToDate " + to.ToString("yyyy-MM-dd"));
+            foreach (var reports in new[] { 2, 1 })
+            {
+                for (int i = 0; i < reports; i++) Assert.StartsWith("200 ", TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"Z^\"]"));
+                var start = DateTime.Now;
+                Do("tap Btn_Export");
+                string[] zipped = null;
+                TestApp.Until(() => { try { using (var z = new ZipArchive(File.OpenRead(zip))) zipped = z.Entries.Select(e => e.FullName).ToArray(); return File.GetLastWriteTime(zip) >= start; } catch (IOException) { return false; } }, "no new zip at " + zip);
+                string[] listed; lock (printer) listed = printer.ZReports.Where(z => z.Date >= from).Select(z => printer.Serial + "_Z_" + z.No.ToString("0000") + ".xml").ToArray();
+                Assert.Empty(listed.Except(zipped));
+            }
         }
 
         [Fact]

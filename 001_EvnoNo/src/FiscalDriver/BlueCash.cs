@@ -1143,10 +1143,14 @@ namespace EvnoNo.FiscalDriver
                         returnResult = new OperationResult(true, "Export finalizat cu succes pentru perioada: " + deLa.ToString("dd.MM.yyyy") + " - " + panaLa.ToString("dd.MM.yyyy"), "");
                         try
                         {
-                            // The zip is written inside the folder it archives. A zip left there
-                            // from an earlier export is included in the new one. A zip failure is
-                            // only logged, and the success message stands.
-                            ZipFile.CreateFromDirectory(mainFolder, mainFolder + "/" + "XML_Perioada_" + deLa.ToString("dd-MM-yyyy") + "_" + panaLa.ToString("dd-MM-yyyy") + ".zip");
+                            // The exported files are zipped; a zip of the same period is
+                            // replaced. A zip failure is only logged, and the success message
+                            // stands.
+                            string zip = mainFolder + "/" + "XML_Perioada_" + deLa.ToString("dd-MM-yyyy") + "_" + panaLa.ToString("dd-MM-yyyy") + ".zip";
+                            File.Delete(zip);
+                            using (ZipArchive arhiva = ZipFile.Open(zip, ZipArchiveMode.Create))
+                                foreach (var f in xml)
+                                    arhiva.CreateEntryFromFile(mainFolder + "/" + f.SaveAs, f.SaveAs);
                         }
                         catch (Exception ex)
                         {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Dynamic;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.AppCenter.Crashes;
@@ -238,6 +239,7 @@ namespace EvnoNo.FiscalDriver
                     {
                         string pathXML = "A4200_" + serial + "_" + nrZDeLa.ToString() + "_" + nrZPanaLa.ToString() + ".p7b";
                         File.WriteAllBytes(Path.Combine(AppSettings.LocatieXML, pathXML), xmlAns.ResultInfo);
+                        List<string> fisiere = new List<string> { pathXML };
 
                         // Per-report A4203 files are fetched only for a range of two or more Z
                         // numbers. For example, from 5 to 7 fetches Z 5, 6 and 7 as three separate
@@ -255,17 +257,22 @@ namespace EvnoNo.FiscalDriver
                                 {
                                     string pathXML_A4203 = "A4203_" + i.ToString() + ".p7b";
                                     File.WriteAllBytes(Path.Combine(AppSettings.LocatieXML, pathXML_A4203), xmlAns_A4203.ResultInfo);
+                                    fisiere.Add(pathXML_A4203);
                                 }
                             }
                         }
-                        // On platforms other than Windows, the whole LocatieXML folder is zipped,
-                        // including any files already there from earlier exports. A zip failure is
-                        // only logged and does not change the result.
+                        // On platforms other than Windows, the files written here are zipped; a zip
+                        // of the same period is replaced. A zip failure is only logged and does not
+                        // change the result.
                         if (AppSettings.OperatingSystem != "Windows")
                         {
                             try
                             {
-                                System.IO.Compression.ZipFile.CreateFromDirectory(AppSettings.LocatieXML, AppSettings.LocatieXML + "/XML_Perioada_" + deLa.ToString("dd-MM-yyyy") + "_" + panaLa.ToString("dd-MM-yyyy") + ".zip");
+                                string zip = AppSettings.LocatieXML + "/XML_Perioada_" + deLa.ToString("dd-MM-yyyy") + "_" + panaLa.ToString("dd-MM-yyyy") + ".zip";
+                                File.Delete(zip);
+                                using (ZipArchive arhiva = ZipFile.Open(zip, ZipArchiveMode.Create))
+                                    foreach (string fisier in fisiere)
+                                        arhiva.CreateEntryFromFile(Path.Combine(AppSettings.LocatieXML, fisier), fisier);
                             }
                             catch (Exception ex)
                             {

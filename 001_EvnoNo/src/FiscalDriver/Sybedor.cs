@@ -1819,13 +1819,17 @@ namespace EvnoNo.FiscalDriver
                 }
                 File.Delete(mainFolder + "/temp.xml");
                 receiptResult = new OperationResult(true, "Export finalizat cu succes pentru perioada: " + deLa.ToString("dd.MM.yyyy") + " - " + panaLa.ToString("dd.MM.yyyy"), "");
-                // On platforms other than Windows, all of mainFolder is zipped and the exported
-                // files are deleted afterward. The zip is written inside the folder it archives.
+                // On platforms other than Windows, the exported files are zipped (a zip of the same
+                // period is replaced) and deleted afterward.
                 if (AppSettings.OperatingSystem != "Windows")
                 {
                     try
                     {
-                        ZipFile.CreateFromDirectory(mainFolder, mainFolder + "/XML_Perioada_" + deLa.ToString("dd-MM-yyyy") + "_" + panaLa.ToString("dd-MM-yyyy") + ".zip");
+                        string zip = mainFolder + "/XML_Perioada_" + deLa.ToString("dd-MM-yyyy") + "_" + panaLa.ToString("dd-MM-yyyy") + ".zip";
+                        File.Delete(zip);
+                        using (ZipArchive arhiva = ZipFile.Open(zip, ZipArchiveMode.Create))
+                            foreach (Models.XmlFile x in xmlFileList)
+                                arhiva.CreateEntryFromFile(mainFolder + "/" + x.SaveAs, x.SaveAs);
                     }
                     catch (Exception ex)
                     {
