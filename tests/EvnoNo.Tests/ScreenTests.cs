@@ -154,6 +154,25 @@ namespace EvnoNo.Tests
             TestApp.Until(() => Received().Any(r => r.StartsWith(command)), tile + " never sent " + command + ": " + string.Join(" | ", Received()));
         }
 
+        // On a phone set to Romanian (decimal comma) the amount typed with a comma reaches the printer as typed.
+        [Fact]
+        public void CashInTakesADecimalCommaInTheDevicesCulture()
+        {
+            Home();
+            ClearPrinter();
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = new System.Globalization.CultureInfo("ro-RO");
+            try
+            {
+                Do("tap Avans");
+                TestApp.Screen("label Title: Avans");
+                Do("type ValueEntry 12,5");
+                Do("tap Btn_Ok");
+                TestApp.Until(() => Received().Any(r => r.StartsWith("70 ")), "cash in never sent");
+            }
+            finally { System.Globalization.CultureInfo.DefaultThreadCurrentCulture = null; }
+            Assert.Contains("70 0\t12.50\t", Received());
+        }
+
         [Theory]
         [InlineData("Raport XML", "== ExportXml", "tap Btn_Export", "128 ")]
         [InlineData("Raport Grup PLU", "== ReportsPage", null, null)]

@@ -1,5 +1,6 @@
 using Syncfusion.XForms.Buttons;
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using EvnoNo.Interfaces;
@@ -91,6 +92,10 @@ namespace EvnoNo.CustomControls
 
         private async void Btn_Cancel_Clicked(object sender, EventArgs e)
         {
+            if (tcs.Task.IsCompleted)
+            {
+                return;
+            }
             ValueEntry.Unfocus();
             this.Result = false;
             // The task completes before the pop is requested, so awaiting code can resume while
@@ -101,6 +106,10 @@ namespace EvnoNo.CustomControls
 
         private void Btn_Ok_Clicked(object sender, EventArgs e)
         {
+            if (tcs.Task.IsCompleted)
+            {
+                return;
+            }
             ValueEntry.Unfocus();
             this.Result = true;
             tcs.SetResult(true);
@@ -117,7 +126,7 @@ namespace EvnoNo.CustomControls
 
             if (!string.IsNullOrEmpty(chr.ToString()) || chr != '0' || chr != '1' || chr != '2' || chr != '3' || chr != '4' || chr != '5' || chr != '6' || chr != '7' || chr != '8' || chr != '9' || chr != ',' || chr != '.')
             {
-                if (string.IsNullOrEmpty(chr.ToString()) || chr == '0' || chr == '1' || chr == '2' || chr == '3' || chr == '4' || chr == '5' || chr == '6' || chr == '7' || chr == '8' || chr == '9' || chr == ',' || chr == '.')
+                if (chr == '\0' || chr == '0' || chr == '1' || chr == '2' || chr == '3' || chr == '4' || chr == '5' || chr == '6' || chr == '7' || chr == '8' || chr == '9' || chr == ',' || chr == '.')
                 {
                     string val = e.NewTextValue;
 
@@ -129,7 +138,7 @@ namespace EvnoNo.CustomControls
                             {
                                 // A comma is turned into a dot, so "12,5" and "12.5" are passed to
                                 // the conversion as the same string.
-                                Value = Convert.ToDecimal(val.Replace(",", "."));
+                                Value = Convert.ToDecimal(val.Replace(",", "."), CultureInfo.InvariantCulture);
                             }
                         }
                         catch (Exception)
@@ -137,14 +146,15 @@ namespace EvnoNo.CustomControls
 
                         }
 
-                        return;
                     }
 
-                    message.LongAlert(AppResource.IcorectCharacter);
-
-                    // Setting Text raises TextChanged again with the restored value.
-                    entry.Text = oldVal;
+                    return;
                 }
+
+                message.LongAlert(AppResource.IcorectCharacter);
+
+                // Setting Text raises TextChanged again with the restored value.
+                entry.Text = oldVal ?? "";
             }
         }
     }
