@@ -14,7 +14,7 @@ namespace EvnoNo.FiscalDriver
     internal sealed class ComEthernet
     {
         /// <summary>
-        /// Lower bound, and in practice the fixed value, of every read wait in milliseconds.
+        /// Lower bound of every read wait in milliseconds.
         /// </summary>
         private const int MINIMUM_TIMEOUT = 8000;
 
@@ -139,9 +139,9 @@ namespace EvnoNo.FiscalDriver
             //If its know command, apply its timeout
             if (pCmd != null)
             {
-                // Min and Max against the same constant always give 8000 ms, whatever the table
-                // timeout is; a 7 s entry still waits 8 s.
-                tOut = Math.Min(MINIMUM_TIMEOUT, Math.Max(MINIMUM_TIMEOUT, (pCmd.Timeout * 1000)));
+                // The table timeout applies when it is longer than the minimum; a 7 s entry still
+                // waits 8 s.
+                tOut = Math.Max(MINIMUM_TIMEOUT, (pCmd.Timeout * 1000));
                 responseOnTimeout = pCmd.ResponseOnTimeout;
             }
 
@@ -215,8 +215,8 @@ namespace EvnoNo.FiscalDriver
                                 {
                                     // With ResponseOnTimeout set, about 10 quiet polls of 10 ms
                                     // each (roughly 100 ms) end the read early and keep whatever
-                                    // has arrived. This counter is not reset when a byte arrives,
-                                    // so gaps add up over the whole reply.
+                                    // has arrived. This counter is reset whenever a byte arrives,
+                                    // so only a single quiet gap counts.
                                     timeoutCount++;
                                     Thread.Sleep(10);
                                     //if timeout by degree exceeded, exit on error
@@ -234,6 +234,7 @@ namespace EvnoNo.FiscalDriver
                             }
                             else
                             {
+                                timeoutCount = 0;
                                 short incBt = EuropeanEncoding.GetDecodedChar(netStream.ReadByte());
                                 NoOfReadBytes++;
                                 bytes.Add(Convert.ToByte(incBt));
