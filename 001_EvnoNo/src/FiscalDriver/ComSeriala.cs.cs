@@ -141,14 +141,14 @@ namespace EvnoNo.FiscalDriver
             //If its know command, apply its timeout
             if (pCmd != null)
             {
-                // Always 8000 ms, for the same reason as in the Ethernet reader.
-                tOut = Math.Min(MINIMUM_TIMEOUT, Math.Max(MINIMUM_TIMEOUT, (pCmd.Timeout * 1000)));
+                // The command's timeout, never less than 8000 ms.
+                tOut = Math.Max(MINIMUM_TIMEOUT, (pCmd.Timeout * 1000));
                 responseOnTimeout = pCmd.ResponseOnTimeout;
             }
 
             DateTime beginReadTime = DateTime.Now;
 
-            // Busy-waits in 10 ms steps until the first byte arrives or 8000 ms pass.
+            // Busy-waits in 10 ms steps until the first byte arrives or the timeout passes.
             while (comPort.BytesToRead == 0 && ((DateTime.Now.Subtract(beginReadTime)).TotalMilliseconds < tOut))
             {
                 //ne blocam aici
