@@ -74,13 +74,13 @@ namespace EvnoNo.FiscalDriver
 
             try
             {
-                // Any exception from the port is swallowed in this and every other FD method, so
-                // the caller always gets deviceResponse back and must inspect it to learn the
-                // outcome.
+                // Any exception from the port is passed on to the caller in this and every other
+                // FD method, so deviceResponse is returned only after the request was written.
                 Write();
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -102,6 +102,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -122,6 +123,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -141,6 +143,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -161,6 +164,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -176,6 +180,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -200,6 +205,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -216,6 +222,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -232,6 +239,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -248,6 +256,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -264,6 +273,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -281,6 +291,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -297,6 +308,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -313,6 +325,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -329,6 +342,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -348,6 +362,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -365,6 +380,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -381,6 +397,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -397,6 +414,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -434,6 +452,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -450,6 +469,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -466,6 +486,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -483,6 +504,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -498,6 +520,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -513,6 +536,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -529,6 +553,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -546,6 +571,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -595,6 +621,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -611,6 +638,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -628,6 +656,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -643,6 +672,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -658,6 +688,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -695,6 +726,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -710,6 +742,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -725,6 +758,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -746,6 +780,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
 
@@ -763,6 +798,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -779,6 +815,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -794,6 +831,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -809,6 +847,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -824,6 +863,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
 
@@ -840,6 +880,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
 
@@ -860,6 +901,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -881,6 +923,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -896,6 +939,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -928,6 +972,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -957,6 +1002,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -989,6 +1035,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -1013,6 +1060,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -1029,6 +1077,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -1055,6 +1104,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -1072,6 +1122,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -1087,6 +1138,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -1104,6 +1156,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -1126,6 +1179,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -1142,6 +1196,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
@@ -1158,6 +1213,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
             return deviceResponse;
         }
@@ -1173,6 +1229,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return deviceResponse;
