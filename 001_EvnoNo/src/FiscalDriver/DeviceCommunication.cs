@@ -175,10 +175,10 @@ namespace EvnoNo.FiscalDriver{
 
             for (int i = 0; i < str.Length; i++) {
                 char d = str[i];
-                // Chars above 0xFF keep only their low 8 bits.
-                data[i] = (byte) d;
+                // Chars above 0xFF have no single-byte form here and are sent as '?'.
+                data[i] = d > 0xFF ? (byte) '?' : (byte) d;
                 if (d >= 0x0080) {
-                    if (codePage != 1251) data[i] = (byte) d;
+                    if (codePage != 1251) data[i] = d > 0xFF ? (byte) '?' : (byte) d;
                     else {
                         for (int j = 0; j < cp1251.Length; j += 2){
                             if (cp1251[j] == d) data[i] = (byte)cp1251[j + 1];
