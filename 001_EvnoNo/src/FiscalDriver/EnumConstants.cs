@@ -56,10 +56,12 @@ namespace EvnoNo.FiscalDriver
 
                 x = x >> 1;
             }
+            for (; i < 8; i++)
+                s[i] = '0';
             // reverse the arrray;
-            Array.Reverse(s, 0, i);
-            // The string is always built from all eight slots. Slots after the written digits keep
-            // the default '\0' character, and an input of zero writes no digits at all.
+            Array.Reverse(s);
+            // The string is always built from all eight slots. Slots after the written digits are
+            // filled with '0', so an input of zero gives "00000000".
             return new string(s);
 
         }
@@ -738,8 +740,8 @@ namespace EvnoNo.FiscalDriver
             /// </summary>
             public static BarcodePrintPlace CENTER
             {
-                // CENTER holds the string "SALE_2", not a single letter like RIGHT and LEFT.
-                get { return new BarcodePrintPlace("SALE_2"); }
+                // CENTER holds a single letter like RIGHT and LEFT.
+                get { return new BarcodePrintPlace("C"); }
             }
 
             /// <summary>
@@ -889,9 +891,8 @@ namespace EvnoNo.FiscalDriver
         private static int GetCurrentDeviceModel()
         {
 
-            // The == operator here compares references, because ConnectedDeviceModel does not
-            // overload it.
-            if (currentDeviceModel == ConnectedDeviceModel.EXPERT_S)
+            // The Value strings are compared, because ConnectedDeviceModel does not overload ==.
+            if (currentDeviceModel != null && currentDeviceModel.Value == ConnectedDeviceModel.EXPERT_S.Value)
             {
                 // This returns 16 for EXPERT_S and 14 for every other model, including an unset
                 // one.
