@@ -693,12 +693,12 @@ namespace EvnoNo.FiscalDriver
                 case "4":
                     // Value discounts are stored scaled by 100. For example, a stored value of 250
                     // is a discount of 2.50.
-                    result = Convert.ToDecimal(GetNextPozDiscountValue(lineNumber)) / 100;
+                    result = Convert.ToDecimal(GetNextPozDiscountValue(lineNumber), System.Globalization.CultureInfo.InvariantCulture) / 100;
                     break;
                 case "2":
                     // Percent discounts are stored scaled by 100 as well. For example, a stored
                     // value of 1000 is 10%, so a 2 × 10.00 line gives 20.00 × 0.10 = 2.00.
-                    var procValue = Convert.ToDecimal(GetNextPozDiscountValue(x.LineNumber - 1)) / 100 / 100;
+                    var procValue = Convert.ToDecimal(GetNextPozDiscountValue(x.LineNumber - 1), System.Globalization.CultureInfo.InvariantCulture) / 100 / 100;
                     result = lineValue * procValue;
                     break;
                 default:
@@ -723,10 +723,10 @@ namespace EvnoNo.FiscalDriver
             switch (majType)
             {
                 case "3":
-                    result = Convert.ToDecimal(GetNextPozDiscountValue(lineNumber)) / 100;
+                    result = Convert.ToDecimal(GetNextPozDiscountValue(lineNumber), System.Globalization.CultureInfo.InvariantCulture) / 100;
                     break;
                 case "1":
-                    var procValue = Convert.ToDecimal(GetNextPozDiscountValue(x.LineNumber - 1)) / 100 / 100;
+                    var procValue = Convert.ToDecimal(GetNextPozDiscountValue(x.LineNumber - 1), System.Globalization.CultureInfo.InvariantCulture) / 100 / 100;
                     result = lineValue * procValue;
                     break;
                 default:
@@ -764,11 +764,11 @@ namespace EvnoNo.FiscalDriver
             // subtracted as well.
             decimal discMajValue = Math.Round(
                 rec.ReceiptLines.Where(x => x.RType == "Subtotal").Sum(x =>
-              (GetNextPozDiscountType(x.LineNumber - 1) == "4" ? Convert.ToDecimal(GetNextPozDiscountValue(x.LineNumber - 1)) / 100 : decimal.Zero)
-              + (GetNextPozDiscountType(x.LineNumber - 1) == "2" ? receiptTotalValue * (Convert.ToDecimal(GetNextPozDiscountValue(x.LineNumber - 1)) / 100 / 100) : decimal.Zero)
+              (GetNextPozDiscountType(x.LineNumber - 1) == "4" ? Convert.ToDecimal(GetNextPozDiscountValue(x.LineNumber - 1), System.Globalization.CultureInfo.InvariantCulture) / 100 : decimal.Zero)
+              + (GetNextPozDiscountType(x.LineNumber - 1) == "2" ? receiptTotalValue * (Convert.ToDecimal(GetNextPozDiscountValue(x.LineNumber - 1), System.Globalization.CultureInfo.InvariantCulture) / 100 / 100) : decimal.Zero)
 
-              + (GetNextPozDiscountType(x.LineNumber - 1) == "1" ? Convert.ToDecimal(GetNextPozDiscountValue(x.LineNumber)) / 100 : decimal.Zero)
-              + (GetNextPozDiscountType(x.LineNumber - 1) == "3" ? receiptTotalValue * ((Convert.ToDecimal(GetNextPozDiscountValue(x.LineNumber - 1)) / 100) / 100) : decimal.Zero)
+              + (GetNextPozDiscountType(x.LineNumber - 1) == "1" ? receiptTotalValue * (Convert.ToDecimal(GetNextPozDiscountValue(x.LineNumber - 1), System.Globalization.CultureInfo.InvariantCulture) / 100 / 100) : decimal.Zero)
+              + (GetNextPozDiscountType(x.LineNumber - 1) == "3" ? Convert.ToDecimal(GetNextPozDiscountValue(x.LineNumber - 1), System.Globalization.CultureInfo.InvariantCulture) / 100 : decimal.Zero)
 
               ), 2, MidpointRounding.AwayFromZero);
 
