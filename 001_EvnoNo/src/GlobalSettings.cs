@@ -197,7 +197,6 @@ namespace EvnoNo
                 {
                     cnt = File.ReadAllText(path);
                     Settings set = null;
-                    StringCipher.Decrypt(cnt, "<settings-passphrase>");
                     // A file that fails to decrypt or does not hold valid JSON is reported to App
                     // Center and leaves set null, so a damaged file falls back to the current
                     // values instead of stopping startup.
@@ -240,6 +239,7 @@ namespace EvnoNo
                         DbPath = set.DbPath;
                         PageSize = set.PageSize;
 						Locatie = set.Locatie;
+						EvnoNoDriverAdres = set.EvnoNoDriverAdres;
 						DiferentaInchidereBon = set.DiferentaInchidereBon;
 						SerialEchipament = set.SerialEchipament;
 						AdresaEchipament = set.AdresaEchipament;

@@ -282,6 +282,16 @@ namespace EvnoNo.Tests
             Assert.Same(server, AppSettings.WebServer);
         }
 
+        // An empty settings file, as a save cut short leaves it, does not stop the start: it goes on as a first start.
+        [Fact]
+        public void DamagedSettingsFileDoesNotStopTheStart()
+        {
+            FirstRun();
+            File.WriteAllText(settingsFile, "");
+            TestApp.Launch();
+            TestApp.Screen("Neconfigurat");
+        }
+
         [Fact]
         public void SettingsComeBackFromTheEncryptedFileAfterARestart()
         {
