@@ -95,12 +95,12 @@ namespace EvnoNo.Utils
                 {
                   
                         SerialPort.Open();
+                        Result = new OperationResult(true, "", "", null);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    Result = new OperationResult(false, ex.Message, "", null);
                 }
-                Result = new OperationResult(true, "", "", null);
             }
             else
             {
@@ -111,8 +111,8 @@ namespace EvnoNo.Utils
         }
 
         /// <summary>
-        /// Opens the port on demand. The whole buffer is the read target, and the same array is
-        /// returned.
+        /// Opens the port on demand. The whole buffer is the read target, and only the bytes read
+        /// are returned.
         /// </summary>
         public byte[] Read(byte[] buffer, int ofset, int lenght)
         {
@@ -121,13 +121,15 @@ namespace EvnoNo.Utils
                 SerialPort.Open();
             }
             byte[] Buff = buffer;
-            SerialPort.Read(Buff, 0, Buff.Length);
+            int Total = SerialPort.Read(Buff, 0, Buff.Length);
+            Array.Resize(ref Buff, Total);
             return Buff;
         }
 
         public async Task<byte[]> ReadAsync(byte[] buffer, int ofset, int lenght)
         {
             byte[] Buff = buffer;
+            int Total = 0;
             // Task.Run moves the blocking read and the on-demand open off the caller's thread.
             await Task.Run(() =>
             {
@@ -135,8 +137,9 @@ namespace EvnoNo.Utils
                 {
                     SerialPort.Open();
                 }
-                SerialPort.Read(Buff, 0, Buff.Length);
+                Total = SerialPort.Read(Buff, 0, Buff.Length);
             });
+            Array.Resize(ref Buff, Total);
             return Buff;
         }
 
