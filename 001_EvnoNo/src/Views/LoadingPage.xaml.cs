@@ -100,7 +100,7 @@ namespace EvnoNo.Views
                             AppResource.Promt_OK);
                             // Reached when the user declines to enable Bluetooth; nothing after
                             // this point is meant to run for that path.
-                            Thread.CurrentThread.Abort();
+                            return;
                         }
                     }
                     // Polls with no delay until Bluetooth reports on; if it never turns on (the
@@ -249,7 +249,6 @@ namespace EvnoNo.Views
                         {
                             await AppMethods.DiscplayAlert("settings.png", AppResource.Alert_Title_Atention, AppResource.BtNotActive,
                             AppResource.Promt_OK);
-                            Thread.CurrentThread.Abort();
                             return;
                         }
                     }
