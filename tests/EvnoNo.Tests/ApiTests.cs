@@ -114,5 +114,14 @@ namespace EvnoNo.Tests
             Assert.Contains("Pret in format incorect", reply.ToString());
             Assert.DoesNotContain(printer.Received, r => r.StartsWith("48"));
         }
+
+        // A receipt line sent without its JSON list cannot be read: the reply says so instead of an empty OK.
+        [Fact]
+        public void ReceiptThatCannotBeReadIsAnsweredAsAnError()
+        {
+            const string line = "S^Apa^300^1000^buc^1^1";
+            Assert.StartsWith("500 ", TestApp.Send(HttpMethod.Get, "/api/Receipt/" + System.Uri.EscapeDataString(line)));
+            Assert.StartsWith("500 ", TestApp.Send(HttpMethod.Post, "/api/Ride", AppMethods.Encrypt(line)));
+        }
     }
 }

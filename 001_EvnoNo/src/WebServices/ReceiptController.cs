@@ -127,6 +127,7 @@ namespace EvnoNo.WebServices
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
 
                 if (oppResult.Succeded == true)
@@ -219,6 +220,7 @@ namespace EvnoNo.WebServices
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
 
                 if (oppResult.Succeded == true)
@@ -297,6 +299,7 @@ namespace EvnoNo.WebServices
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
 
                 if (oppResult.Succeded == true)
