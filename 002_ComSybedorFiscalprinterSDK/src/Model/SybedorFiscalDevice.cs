@@ -103,7 +103,7 @@ namespace Com.Sybedor.Fiscalprinter.SDK.Model {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model']/class[@name='SybedorFiscalDevice']/method[@name='getCountryCode' and count(parameter)=0]"
             [Register ("getCountryCode", "()I", "")]
             get {
-                return _members.StaticMethods.InvokeInt32Method ("getCountryCode.()I", null);
+                return _members.InstanceMethods.InvokeVirtualInt32Method ("getCountryCode.()I", this, null);
             }
             // Metadata.xml XPath method reference: path="/api/package[@name='com.sybedor.fiscalprinter.SDK.model']/class[@name='SybedorFiscalDevice']/method[@name='setCountryCode' and count(parameter)=1 and parameter[1][@type='int']]"
             [Register ("setCountryCode", "(I)V", "GetSetCountryCode_IHandler")]
