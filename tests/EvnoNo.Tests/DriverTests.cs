@@ -37,6 +37,21 @@ namespace EvnoNo.Tests
             return result;
         }
 
+        // A paired printer that takes the commands and never answers: the receipt fails instead of waiting for ever.
+        [Fact]
+        public void SybedorOverBluetoothThatNeverAnswers()
+        {
+            var printer = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 9101);
+            printer.Start();
+            try
+            {
+                Started();
+                TestApp.Configure("Sybedor", "Bluetooth", "Printer");
+                Assert.Contains("\"ReceiptStatus\":false", TestApp.Send(HttpMethod.Post, "/api/Receipt", Receipt));
+            }
+            finally { printer.Stop(); }
+        }
+
         [Fact]
         public void DaisyOverBluetooth()
         {

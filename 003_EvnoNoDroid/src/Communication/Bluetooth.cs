@@ -37,9 +37,9 @@ namespace EvnoNo.Droid.Communication
         {
             get
             {
-                // Throws if no socket has been opened yet, because bluetoothSocket starts out
+                // Returns false if no socket has been opened yet, because bluetoothSocket starts out
                 // null.
-                return bluetoothSocket.IsConnected;
+                return bluetoothSocket != null && bluetoothSocket.IsConnected;
             }
         }
 
@@ -158,8 +158,8 @@ namespace EvnoNo.Droid.Communication
         }
 
         /// <summary>
-        /// Reads into the caller's buffer and returns that same array. The number of bytes actually
-        /// read is discarded, so any unread tail keeps its old contents.
+        /// Reads into the caller's buffer at ofset and returns a new array holding only the bytes
+        /// actually read.
         /// </summary>
         public byte[] Read(byte[] buffer, int ofset, int lenght)
         {
@@ -182,17 +182,17 @@ namespace EvnoNo.Droid.Communication
 
                 try
                 {
-                    bluetoothSocket.InputStream.Read(buffer, ofset, lenght);
+                    int got = Math.Max(bluetoothSocket.InputStream.Read(buffer, ofset, lenght), 0);
+                    buffer = buffer.Skip(ofset).Take(got).ToArray();
                     break;
                 }
                 catch (Exception ex)
                 {
-                    bluetoothSocket = null;
-                    // count is shared by Read and ReadAsync and is never reset. Only the very
-                    // first failure rethrows. Later failures drop the socket and loop, reopening
-                    // and trying again with no limit.
+                    CloseSocket();
+                    // count is shared by Read and ReadAsync and is never reset. Every failure
+                    // closes and drops the socket and rethrows.
                     count++;
-                    if (count == 1)
+                    if (count >= 1)
                     {
                         throw new Exception(ex.Message);
                     }
@@ -205,8 +205,8 @@ namespace EvnoNo.Droid.Communication
         }
 
         /// <summary>
-        /// Returns the next non-zero byte, waiting up to 5 seconds per attempt. A zero from GetByte
-        /// is treated as a timeout, the socket is dropped, and the loop reopens and retries.
+        /// Returns the next non-zero byte, waiting up to 5 seconds. A zero from GetByte is treated
+        /// as a timeout: the socket is closed and dropped and the failure is rethrown.
         /// </summary>
         public async Task<int> ReadByte()
         {
@@ -235,15 +235,8 @@ namespace EvnoNo.Droid.Communication
                 }
                 catch (Exception ex)
                 {
-                    bluetoothSocket = null;
-                    // This method never increments count, so it rethrows only if Read or ReadAsync
-                    // has already failed exactly once. Otherwise it retries with no limit.
-                    if (count == 1)
-                    {
-                        throw new Exception(ex.Message);
-                    }
-
-                    continue;
+                    CloseSocket();
+                    throw new Exception(ex.Message);
                 }
                 break;
 
@@ -284,6 +277,10 @@ namespace EvnoNo.Droid.Communication
                     foundByte = bluetoothSocket.InputStream.ReadByte();
 
                 }
+                else
+                {
+                    await Task.Yield();
+                }
 
                 if (foundByte != 0)
                     break;
@@ -296,9 +293,21 @@ namespace EvnoNo.Droid.Communication
             return bluetoothSocket.InputStream.ReadByte();
         }
 
+        private void CloseSocket()
+        {
+            try
+            {
+                bluetoothSocket?.Close();
+            }
+            catch (Exception)
+            {
+            }
+            bluetoothSocket = null;
+        }
+
         /// <summary>
-        /// Writes the whole array in one call. On an I/O failure the socket is dropped and the loop
-        /// reopens and resends the full array, so a partially sent command can be sent again.
+        /// Writes the whole array in one call. On an I/O failure the socket is closed and dropped
+        /// and the array is not sent again; the failure is reported to the caller.
         /// </summary>
         public OperationResult Write(byte[] byteToSend)
         {
@@ -331,12 +340,14 @@ namespace EvnoNo.Droid.Communication
                 }
                 catch (Exception ex)
                 {
-                    bluetoothSocket = null;
+                    CloseSocket();
                     if (count == 1)
                     {
                         throw new Exception(ex.Message);
                     }
-                    continue;
+                    opRez.Succeded = false;
+                    opRez.ErrorLineSource = ex.Message;
+                    return opRez;
                 }
             }
 
@@ -345,7 +356,7 @@ namespace EvnoNo.Droid.Communication
         }
 
         /// <summary>
-        /// Calls Flush on the input stream and ignores any error. A connect failure is swallowed
+        /// Reads and drops any bytes waiting on the input stream and ignores any error. A connect failure is swallowed
         /// too, and no result is returned.
         /// </summary>
         public void DiscardInBuffer()
@@ -362,7 +373,8 @@ namespace EvnoNo.Droid.Communication
             }
             try
             {
-                bluetoothSocket.InputStream.Flush();
+                while (bluetoothSocket.InputStream.IsDataAvailable())
+                    bluetoothSocket.InputStream.ReadByte();
             }
             catch (Exception ex)
             {
@@ -390,16 +402,16 @@ namespace EvnoNo.Droid.Communication
 
                 try
                 {
-                    // Fills the whole buffer starting at index 0, ignoring the ofset and lenght
-                    // arguments.
-                    await bluetoothSocket.InputStream.ReadAsync(buffer, 0, buffer.Length);
+                    // Fills the range given by ofset and lenght and returns only the bytes read.
+                    int got = Math.Max(await bluetoothSocket.InputStream.ReadAsync(buffer, ofset, lenght), 0);
+                    buffer = buffer.Skip(ofset).Take(got).ToArray();
                     break;
                 }
                 catch (Exception ex)
                 {
-                    bluetoothSocket = null;
+                    CloseSocket();
                     count++;
-                    if (count == 1)
+                    if (count >= 1)
                     {
                         throw new Exception(ex.Message);
                     }

@@ -46,6 +46,8 @@ namespace Android.Bluetooth
 		public Stream InputStream => client?.GetStream ();
 		public Stream OutputStream => client?.GetStream ();
 
+		public void Close () { client?.Close (); }
+
 		public void Connect ()
 		{
 			var at = device.Address.LastIndexOf (':');
