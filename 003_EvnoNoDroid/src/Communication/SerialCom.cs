@@ -250,14 +250,14 @@ namespace EvnoNo.Droid.Communication
 				{
 					SerialInputOutputManager.Open(Manager);
 				}
+				// Connected is set to true only when the try block completes; the catch only logs
+				// the error.
+				Connected = true;
 			}
 			catch (Exception ex)
 			{
 				AppMethods.ErrorCapture(ex);
 			}
-			// Connected is set to true even when the try block failed, because the catch only logs
-			// the error.
-			Connected = true;
 			return operationResult;
 		}
 
@@ -275,7 +275,7 @@ namespace EvnoNo.Droid.Communication
 		{
 			byte[] data = e.Data;
 			System.Console.WriteLine("Data Received : " + BitConverter.ToString(data).Replace("-", " "));
-			this.bufferArray.AddRange(data);
+			lock (bufferArray) this.bufferArray.AddRange(data);
 		}
 		/// <summary>
 		/// Returns at most lenght bytes from the front of the queue and removes them. When fewer
@@ -299,6 +299,7 @@ namespace EvnoNo.Droid.Communication
 				}
 
 
+				lock (bufferArray)
 				try
 				{
 					if (lenght > bufferArray.Count)
@@ -349,6 +350,7 @@ namespace EvnoNo.Droid.Communication
 				}
 
 
+				lock (bufferArray)
 				try
 				{
 					if (lenght > bufferArray.Count)
@@ -384,7 +386,7 @@ namespace EvnoNo.Droid.Communication
 
 		/// <summary>
 		/// Returns the next queued byte as 0 to 255 and removes it. Returns -1 when nothing arrived
-		/// before the wait ended, and 0 when no connection could be opened.
+		/// before the wait ended, and throws when no connection could be opened.
 		/// </summary>
 		public async Task<int> ReadByte()
 		{
@@ -396,12 +398,14 @@ namespace EvnoNo.Droid.Communication
 			}
 			if (Connected == false)
 			{
-				return 0;
+				throw new Exception("Timeout");
 			}
 
 
 			try
 			{
+				timer.Stop();
+				timer.Start();
 				retry = bufferArray.Count == 0;
 
 				if (AppSettings.BrandEchipament != "Normevio")
@@ -452,6 +456,7 @@ namespace EvnoNo.Droid.Communication
 			}
 			finally
 			{
+				lock (bufferArray)
 				if (bufferArray.Count > 0)
 				{
 					bufferArray.RemoveAt(0);
@@ -520,7 +525,7 @@ namespace EvnoNo.Droid.Communication
 
 			if (Connected == false)
 			{
-				return 0;
+				throw new Exception("Timeout");
 			}
 
 			try
@@ -555,7 +560,7 @@ namespace EvnoNo.Droid.Communication
 			{
 				if (bufferArray.Count > 0)
 				{
-					bufferArray.RemoveAt(0);
+					lock (bufferArray) bufferArray.RemoveAt(0);
 				}
 			}
 		}
