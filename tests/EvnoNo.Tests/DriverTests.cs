@@ -37,6 +37,15 @@ namespace EvnoNo.Tests
             return result;
         }
 
+        // The run's LAN printer: once the app's link to it is closed, the next receipt connects again.
+        [Fact]
+        public void SybedorOverLanAfterTheLinkIsClosed()
+        {
+            PrintAndReport("Sybedor", "Lan", "127.0.0.1");
+            EvnoNo.Utils.Selector.Transport().Close();
+            PrintAndReport(null, null, null);
+        }
+
         // A paired printer that takes the commands and never answers: the receipt fails instead of waiting for ever.
         [Fact]
         public void SybedorOverBluetoothThatNeverAnswers()

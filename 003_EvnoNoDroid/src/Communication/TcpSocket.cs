@@ -7,7 +7,7 @@ using EvnoNo.Models;
 namespace EvnoNo.Droid.Communication
 {
 	/// <summary>
-	/// TCP link to the register. Only one TcpClient is used for the lifetime of this object.
+	/// TCP link to the register. A new TcpClient is created each time the link is closed.
 	/// </summary>
 	class TcpSocket : ITCPConnection
 	{
@@ -36,7 +36,8 @@ namespace EvnoNo.Droid.Communication
 		public OperationResult Close()
 		{
 			OperationResult operationResult = new OperationResult(true, "", "", null);
-			tcpClient.GetStream().Close();
+			tcpClient.Close();
+			tcpClient = new TcpClient();
 			return operationResult;
 		}
 
@@ -86,7 +87,8 @@ namespace EvnoNo.Droid.Communication
 					// Normevio handshake: the password line is sent, then the wake-up byte. Each
 					// reply's first byte decides what happens next. 0x40 means done; 0x50 and 0x70
 					// cause the password line to be sent again; any other value ends the handshake
-					// and still returns the result built at the top, which is success.
+					// closes the link and returns a failed result, as does a link closed without a
+					// reply.
 					if (AppSettings.BrandEchipament == "Normevio")
 					{
 
@@ -101,8 +103,8 @@ namespace EvnoNo.Droid.Communication
 						{
 							// If the peer stops responding, the 2-second ReceiveTimeout throws
 							// here; the loop itself has no other exit.
-							tcpClient.GetStream().Read(buffer, 0, buffer.Length);
-							switch (buffer[0])
+							var count = tcpClient.GetStream().Read(buffer, 0, buffer.Length);
+							switch (count > 0 ? buffer[0] : -1)
 							{
 								case 0x40:
 									operationResult.Succeded = true;
@@ -118,6 +120,8 @@ namespace EvnoNo.Droid.Communication
 									tcpClient.GetStream().Write(my_challenge, 0, my_challenge.Length);
 									break;
 								default:
+									Close();
+									operationResult.Succeded = false;
 									return operationResult;
 							}
 						}
@@ -140,12 +144,13 @@ namespace EvnoNo.Droid.Communication
 				Open(AppSettings.AdresaEchipament);
 			}
 			var ns = tcpClient.GetStream();
-			// The whole buffer is filled from offset 0, and the lenght and ofset parameters are
-			// not used. Read may return fewer bytes than buffer.Length, and the remaining bytes
-			// keep their old values.
-			ns.Read(buff, 0, buffer.Length);
+			// At most lenght bytes are read into buffer at ofset, and only the bytes actually
+			// received are returned.
+			var count = ns.Read(buff, ofset, lenght);
 			ns.Flush();
-			return buff;
+			var received = new byte[count];
+			Array.Copy(buff, ofset, received, 0, count);
+			return received;
 		}
 		public async Task<int> ReadByte()
 		{
@@ -156,17 +161,15 @@ namespace EvnoNo.Droid.Communication
 					Open(AppSettings.AdresaEchipament);
 				}
 				NetworkStream ns = tcpClient.GetStream();
-				// Returns -1 when the stream has ended. Any exception is swallowed and 0 is
-				// returned, which looks the same as a received 0x00 byte.
+				// Returns -1 when the stream has ended. Any exception is passed on to the caller.
 				var data = ns.ReadByte();
 				ns.Flush();
 				return data;
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
-
-			return 0;
 		}
 
 		async Task<OperationResult> ITCPConnection.Write(byte[] byteToSend)
@@ -242,8 +245,13 @@ namespace EvnoNo.Droid.Communication
 			{
 				if (tcpClient.Connected)
 				{
-					// Flush on a NetworkStream discards nothing, so received bytes stay unread.
-					tcpClient.GetStream().Flush();
+					// Bytes already received are read and dropped.
+					var ns = tcpClient.GetStream();
+					var scratch = new byte[256];
+					while (ns.DataAvailable)
+					{
+						ns.Read(scratch, 0, scratch.Length);
+					}
 				}
 			}
 		}
@@ -273,9 +281,8 @@ namespace EvnoNo.Droid.Communication
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
-
-			return 0;
 		}
 
 		public int ReadExisting()
