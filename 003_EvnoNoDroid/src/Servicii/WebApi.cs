@@ -104,7 +104,7 @@ namespace EvnoNo.Droid.Servicii
     .SetContentText("Api ruleaza in fundal")
     .Build();
 
-                    System.Net.ServicePointManager.ServerCertificateValidationCallback += (object o, System.Security.Cryptography.X509Certificates.X509Certificate cert, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors errors) => { return false; };
+                    System.Net.ServicePointManager.ServerCertificateValidationCallback += (object o, System.Security.Cryptography.X509Certificates.X509Certificate cert, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors errors) => { return errors == System.Net.Security.SslPolicyErrors.None; };
 
                 }
             }
