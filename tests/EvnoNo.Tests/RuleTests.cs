@@ -140,6 +140,9 @@ namespace EvnoNo.Tests
             var bad = new Sybedor(new MemoryConnection(Hex(reply.Replace("3F 33 03", "3F 34 03"))));
             await bad.CreatePacket(69, "X\t");
             Assert.Equal("", await bad.ReadPacket());
+            var text = new MemoryConnection(Hex(reply));
+            await new Sybedor(text).CreatePacket(54, "Ciorbă\t");
+            Assert.Equal("Ciorb?\t", System.Text.Encoding.ASCII.GetString(text.Sent.ToArray(), 10, 7));
         }
 
         [Fact]
@@ -154,6 +157,9 @@ namespace EvnoNo.Tests
             var bad = new Daisy(new MemoryConnection(Hex(reply.Replace("3C 3B 03", "3C 3C 03"))));
             await bad.GetByteArray(new System.Text.StringBuilder("X"), 69);
             Assert.Equal(EnumConstants.ERROR_NOT_CORRECT_CHECKSUM, await bad.AddData());
+            var text = new MemoryConnection(Hex(reply));
+            await new Daisy(text).GetByteArray(new System.Text.StringBuilder("Ciorbă"), 54);
+            Assert.Equal("Ciorb?", System.Text.Encoding.ASCII.GetString(text.Sent.ToArray(), 4, 6));
         }
 
         [Fact]

@@ -2276,7 +2276,7 @@ namespace EvnoNo.FiscalDriver
         /// <summary>
         /// Reverse of ToUnicode. Each character is cut to its low byte, except that when codePage
         /// is 1251, characters found in the table are replaced by their mapped byte. A null input
-        /// returns null.
+        /// returns null. A character above 0xFF, which has no such byte, is sent as '?'.
         /// </summary>
         private byte[] ToAnsi(string str)
         {
@@ -2415,11 +2415,11 @@ namespace EvnoNo.FiscalDriver
             for (int i = 0; i < str.Length; i++)
             {
                 char c = str[i];
-                result[i] = (byte)c;
+                result[i] = c > 0xFF ? (byte)'?' : (byte)c;
                 if (c < 0x80)
                     continue;
                 if (codePage != 1251)
-                    result[i] = (byte)c;
+                    result[i] = c > 0xFF ? (byte)'?' : (byte)c;
                 else
                     for (int j = 0; j < cp_1251.Length; j += 2)
                     {

@@ -2915,7 +2915,7 @@ namespace EvnoNo.FiscalDriver
                 255
             };
             // As in ToUnicode, codePage 1250 means each char is simply cast to a byte. Chars above
-            // 255 keep only their low byte.
+            // 255 are sent as '?'.
             int codePage = 1250;
             if (str == null)
             {
@@ -2927,7 +2927,7 @@ namespace EvnoNo.FiscalDriver
             for (int i = 0; i < str.Length; i++)
             {
                 char ch = str[i];
-                x[i] = (byte)ch;
+                x[i] = ch > 0xFF ? (byte)'?' : (byte)ch;
                 if (ch >= '\u0080')
                 {
                     if (codePage == 1251)
@@ -2941,7 +2941,7 @@ namespace EvnoNo.FiscalDriver
                         }
                     }
                     else
-                        x[i] = (byte)ch;
+                        x[i] = ch > 0xFF ? (byte)'?' : (byte)ch;
                 }
             }
             return x;
