@@ -560,7 +560,7 @@ namespace EvnoNo.FiscalDriver
                                     var bbb = await CustomCommand(51, "00");
                                     var kkk = bbb.ResultInfo.Split(",".ToCharArray());
                                     decimal.TryParse(kkk[0].Insert(kkk[0].Length - 2, ".").Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator), out totalBon);
-                                    var perc = Convert.ToDecimal(discountValStr) / totalBon * 100;
+                                    var perc = Convert.ToDecimal(discountValStr, CultureInfo.InvariantCulture) / totalBon * 100;
                                     str.Append(",-" + perc.ToString("n2"));
                                 }
                                 if (discountTypeStr == "1")
@@ -572,7 +572,7 @@ namespace EvnoNo.FiscalDriver
                                     var bbb = await CustomCommand(51, "00");
                                     var kkk = bbb.ResultInfo.Split(",".ToCharArray());
                                     decimal.TryParse(kkk[0].Insert(kkk[0].Length - 2, ".").Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator), out totalBon);
-                                    var perc = Convert.ToDecimal(discountValStr) / totalBon * 100;
+                                    var perc = Convert.ToDecimal(discountValStr, CultureInfo.InvariantCulture) / totalBon * 100;
                                     str.Append("," + perc.ToString("n2"));
                                 }
 
