@@ -1043,12 +1043,12 @@ namespace EvnoNo
             switch (GetNextPozDiscountType(rec, lineNumber))
             {
                 case "4":
-                    discountValue = Convert.ToDecimal(GetNextPozDiscountValue(rec, lineNumber));
+                    discountValue = Convert.ToDecimal(GetNextPozDiscountValue(rec, lineNumber), CultureInfo.InvariantCulture);
                     break;
                 case "2":
                     // Reads the value at x.LineNumber rather than lineNumber. Both are the same
                     // for every call made in this file.
-                    decimal disccountTempPerc = Convert.ToDecimal(GetNextPozDiscountValue(rec, x.LineNumber)) / 100;
+                    decimal disccountTempPerc = Convert.ToDecimal(GetNextPozDiscountValue(rec, x.LineNumber), CultureInfo.InvariantCulture) / 100;
                     discountValue = totalLineValue * disccountTempPerc;
                     break;
                 default: break;
@@ -1066,10 +1066,10 @@ namespace EvnoNo
             switch (GetNextPozDiscountType(rec, lineNumber))
             {
                 case "3":
-                    discountValue = Convert.ToDecimal(GetNextPozDiscountValue(rec, lineNumber));
+                    discountValue = Convert.ToDecimal(GetNextPozDiscountValue(rec, lineNumber), CultureInfo.InvariantCulture);
                     break;
                 case "1":
-                    decimal disccountTempPerc = Convert.ToDecimal(GetNextPozDiscountValue(rec, lineNumber)) / 100;
+                    decimal disccountTempPerc = Convert.ToDecimal(GetNextPozDiscountValue(rec, lineNumber), CultureInfo.InvariantCulture) / 100;
                     discountValue = totalLineValue * disccountTempPerc;
                     break;
                 default: break;
@@ -1104,12 +1104,12 @@ namespace EvnoNo
                 // subTotalValue adds up discounts and subtracts increases, and line 996 subtracts
                 // it from the total. A 10% DiscountProc on a total of 50.00 gives 5.00 and a final
                 // 45.00. A 2.00 MajVal gives -2.00 and a final 52.00.
-                subTotalValue += (GetNextPozDiscountType(rec, currentReceiptIndicator.LineNumber) == "4" ? Convert.ToDecimal(GetNextPozDiscountValue(rec, currentReceiptIndicator.LineNumber)) : 0);
+                subTotalValue += (GetNextPozDiscountType(rec, currentReceiptIndicator.LineNumber) == "4" ? Convert.ToDecimal(GetNextPozDiscountValue(rec, currentReceiptIndicator.LineNumber), CultureInfo.InvariantCulture) : 0);
                 // Percentage adjustments on a subtotal apply to receiptValue after voids and
                 // returns are removed.
-                subTotalValue += (GetNextPozDiscountType(rec, currentReceiptIndicator.LineNumber) == "2" ? (receiptValue * Convert.ToDecimal(GetNextPozDiscountValue(rec, currentReceiptIndicator.LineNumber))) / 100 : 0);
-                subTotalValue -= (GetNextPozDiscountType(rec, currentReceiptIndicator.LineNumber) == "3" ? Convert.ToDecimal(GetNextPozDiscountValue(rec, currentReceiptIndicator.LineNumber)) : 0);
-                subTotalValue -= (GetNextPozDiscountType(rec, currentReceiptIndicator.LineNumber) == "1" ? (receiptValue * (Convert.ToDecimal(GetNextPozDiscountValue(rec, currentReceiptIndicator.LineNumber)) / 100)) : 0);
+                subTotalValue += (GetNextPozDiscountType(rec, currentReceiptIndicator.LineNumber) == "2" ? (receiptValue * Convert.ToDecimal(GetNextPozDiscountValue(rec, currentReceiptIndicator.LineNumber), CultureInfo.InvariantCulture)) / 100 : 0);
+                subTotalValue -= (GetNextPozDiscountType(rec, currentReceiptIndicator.LineNumber) == "3" ? Convert.ToDecimal(GetNextPozDiscountValue(rec, currentReceiptIndicator.LineNumber), CultureInfo.InvariantCulture) : 0);
+                subTotalValue -= (GetNextPozDiscountType(rec, currentReceiptIndicator.LineNumber) == "1" ? (receiptValue * (Convert.ToDecimal(GetNextPozDiscountValue(rec, currentReceiptIndicator.LineNumber), CultureInfo.InvariantCulture) / 100)) : 0);
             }
             receiptValue = receiptValue - subTotalValue;
             return receiptValue;
@@ -1133,10 +1133,10 @@ namespace EvnoNo
             decimal subTotalValue = 0.00m;
             if (currentReceiptIndicator != null)
             {
-                subTotalValue += (GetNextPozDiscountType(rec, currentReceiptIndicator.LineNumber) == "4" ? Convert.ToDecimal(GetNextPozDiscountValue(rec, currentReceiptIndicator.LineNumber)) : 0);
-                subTotalValue += (GetNextPozDiscountType(rec, currentReceiptIndicator.LineNumber) == "2" ? (receiptValue * Convert.ToDecimal(GetNextPozDiscountValue(rec, currentReceiptIndicator.LineNumber))) / 100 : 0);
-                subTotalValue -= (GetNextPozDiscountType(rec, currentReceiptIndicator.LineNumber) == "3" ? Convert.ToDecimal(GetNextPozDiscountValue(rec, currentReceiptIndicator.LineNumber)) : 0);
-                subTotalValue -= (GetNextPozDiscountType(rec, currentReceiptIndicator.LineNumber) == "1" ? (receiptValue * (Convert.ToDecimal(GetNextPozDiscountValue(rec, currentReceiptIndicator.LineNumber)) / 100)) : 0);
+                subTotalValue += (GetNextPozDiscountType(rec, currentReceiptIndicator.LineNumber) == "4" ? Convert.ToDecimal(GetNextPozDiscountValue(rec, currentReceiptIndicator.LineNumber), CultureInfo.InvariantCulture) : 0);
+                subTotalValue += (GetNextPozDiscountType(rec, currentReceiptIndicator.LineNumber) == "2" ? (receiptValue * Convert.ToDecimal(GetNextPozDiscountValue(rec, currentReceiptIndicator.LineNumber), CultureInfo.InvariantCulture)) / 100 : 0);
+                subTotalValue -= (GetNextPozDiscountType(rec, currentReceiptIndicator.LineNumber) == "3" ? Convert.ToDecimal(GetNextPozDiscountValue(rec, currentReceiptIndicator.LineNumber), CultureInfo.InvariantCulture) : 0);
+                subTotalValue -= (GetNextPozDiscountType(rec, currentReceiptIndicator.LineNumber) == "1" ? (receiptValue * (Convert.ToDecimal(GetNextPozDiscountValue(rec, currentReceiptIndicator.LineNumber), CultureInfo.InvariantCulture) / 100)) : 0);
             }
             receiptValue = receiptValue - subTotalValue;
             decimal totalPayment = rec.ReceiptPayments.Sum(x => x.Amount);

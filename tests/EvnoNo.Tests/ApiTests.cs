@@ -123,5 +123,19 @@ namespace EvnoNo.Tests
             Assert.StartsWith("500 ", TestApp.Send(HttpMethod.Get, "/api/Receipt/" + System.Uri.EscapeDataString(line)));
             Assert.StartsWith("500 ", TestApp.Send(HttpMethod.Post, "/api/Ride", AppMethods.Encrypt(line)));
         }
+
+        // On a device set to Romanian (decimal comma) a value discount counts at its value in the payment the API adds.
+        [Fact]
+        public void DiscountCountsAtItsValueInTheDevicesCulture()
+        {
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = new System.Globalization.CultureInfo("ro-RO");
+            try
+            {
+                var reply = Reply(TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"S^Paine^1000^1000^buc^1^1\",\"DV^200\"]"));
+                Assert.True((bool)reply["ReceiptStatus"], reply.ToString());
+            }
+            finally { System.Globalization.CultureInfo.DefaultThreadCurrentCulture = null; }
+            Assert.Contains(printer.Received, r => r.StartsWith("53 0\t8.00"));
+        }
     }
 }
