@@ -131,7 +131,7 @@ namespace EvnoNo.Tests
             foreach (var c in new[] { "tap DriverSettingsBtn", "tap DrawerCheck", "type EmailEntry casa@firma.ro", "type SMTPPortEntry 587", "tap Salveaza" })
                 Do(c);
             Assert.Equal((true, false, "casa@firma.ro", "587"), (AppSettings.OpenDrawer, AppSettings.ForceDiscount, AppSettings.EmailAdress, AppSettings.Port));
-            // Saving disposes the web server (ConfigAmefView.xaml.cs); the API is started again for the other tests.
+            // Saving disposes the web server (ConfigAmefPage.xaml.cs); the API is started again for the other tests.
             TestApp.OnMain(() => Context.StartService(new Intent(Context, typeof(WebApi))));
             AppSettings.OpenDrawer = false;
         }
