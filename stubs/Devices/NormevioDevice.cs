@@ -1,4 +1,4 @@
-// Stand-in for a Normevio fiscal printer: the ping / STX-frame protocol of FiscalDriver/Normevio2.cs, with the LAN password
+// Stand-in for a Normevio fiscal printer: the ping / STX-frame protocol of FiscalDriver/Normevio.cs, with the LAN password
 // exchange of 003's TcpSocket (a connection that starts with a text line must give Password before it is served).
 using System;
 using System.Collections.Generic;
