@@ -244,7 +244,7 @@ namespace EvnoNo
                 await Application.Current.MainPage.Navigation.PushModalAsync(modal, false);
                 await modal.PageClosedTask;
                 await Application.Current.MainPage.Navigation.PopModalAsync(false);
-                return (bool)modal.Result;
+                return modal.Result;
             }
             catch (Exception ex)
             {

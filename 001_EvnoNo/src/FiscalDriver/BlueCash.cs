@@ -1535,7 +1535,7 @@ namespace EvnoNo.FiscalDriver
 
                     // 0x05 closes the data part. It is still counted in the checksum, because the
                     // sum below runs up to the current index.
-                    packet[index++] = (byte)0x05;
+                    packet[index++] = 0x05;
 
                     // The checksum adds every byte after the leading 0x01, up to and including
                     // 0x05. The start byte is left out on purpose, since count starts at 1.
@@ -1549,7 +1549,7 @@ namespace EvnoNo.FiscalDriver
                     packet[index++] = (byte)(((checkSum >> 8) & 0x000F) + 0x30);
                     packet[index++] = (byte)(((checkSum >> 4) & 0x000F) + 0x30);
                     packet[index++] = (byte)(((checkSum) & 0x000F) + 0x30);
-                    packet[index++] = (byte)0x03;
+                    packet[index++] = 0x03;
                     // packet has been created
 
                     string convert = BitConverter.ToString(packet);

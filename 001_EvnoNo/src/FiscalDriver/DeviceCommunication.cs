@@ -86,7 +86,7 @@ namespace EvnoNo.FiscalDriver{
             int i;
             int bcc = 0;
             for (i = 1; i < iLen; i++)
-                bcc = bcc + (int)lpStr[i];
+                bcc = bcc + lpStr[i];
 
             return bcc;
         }
@@ -103,7 +103,7 @@ namespace EvnoNo.FiscalDriver{
 
             for (int i = EnumConstants.BLOCK_BCC_SIZE - 1; i >= 0; i--)
             {
-                buff[i + len] += (char) ((bcc & 0xF) + (int) '0');
+                buff[i + len] += (char) ((bcc & 0xF) + '0');
                 bcc = bcc >> 4;
             }
         }
@@ -135,8 +135,8 @@ namespace EvnoNo.FiscalDriver{
 
             for (int i = 0; i < data.Length; i++) {
                 char d = (char)(data[i] & 0xFF);
-                if (d < 0x0080) res.Append((char)d);
-                else if (codePage != 1251) res.Append((char)d);
+                if (d < 0x0080) res.Append(d);
+                else if (codePage != 1251) res.Append(d);
                 else
                 {
                     for (int j = 0; j < cp1251.Length; j += 2)

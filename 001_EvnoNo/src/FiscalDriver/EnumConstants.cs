@@ -148,14 +148,14 @@ namespace EvnoNo.FiscalDriver
         /// These are the positions of the frame header fields: STX at 0, length at 1, sequence at 2
         /// and command id at 3.
         /// </summary>
-        public static int BLOCK_STX_NUM = (byte)0;
-        public static int BLOCK_LEN_NUM = (byte)1;
-        public static int BLOCK_SEQ_NUM = (byte)2;
-        public static int BLOCK_CMD_ID_NUM = (byte)3;
-        public static int TRANS_START = (byte)0x01;
-        public static int HOST_DATA_END = (byte)0x05;
-        public static int TRANS_END = (byte)0x03;
-        public static int PRN_DATA_END = (byte)0x04; //Separator
+        public static int BLOCK_STX_NUM = 0;
+        public static int BLOCK_LEN_NUM = 1;
+        public static int BLOCK_SEQ_NUM = 2;
+        public static int BLOCK_CMD_ID_NUM = 3;
+        public static int TRANS_START = 0x01;
+        public static int HOST_DATA_END = 0x05;
+        public static int TRANS_END = 0x03;
+        public static int PRN_DATA_END = 0x04; //Separator
         /// <summary>
         /// This is the number of bytes taken by the checksum block.
         /// </summary>
@@ -182,7 +182,7 @@ namespace EvnoNo.FiscalDriver
         private static int MAX_REPEATS = 3;
 
         //Byte positions in received bytes that are not errors
-        private static int[] bytePositionNotErrors = new int[] { (byte)00, (byte)01, (byte)04, (byte)8, (byte)11, (byte)12, (byte)16, (byte)17, (byte)19, (byte)22, (byte)24, (byte)32, (byte)33, (byte)40, (byte)41, (byte)42, (byte)43, (byte)44, (byte)45, (byte)46 };
+        private static int[] bytePositionNotErrors = new int[] { 00, 01, 04, 8, 11, 12, 16, 17, 19, 22, 24, 32, 33, 40, 41, 42, 43, 44, 45, 46 };
 
         /// <summary>
         /// The constants.

@@ -43,15 +43,15 @@ namespace EvnoNo.FiscalDriver
         public char TaxGroupBase;
         private char sep = '\t';
         public static byte STX;
-        public const byte ETX = (byte)10;
-        public const byte ANTIECHO = (byte)3;
-        public const byte PING = (byte)4;
-        public const byte BUSY = (byte)5;
-        public const byte ACK = (byte)6;
-        public const byte OUTOFPAPER = (byte)7;
-        public const byte PING_NEW = (byte)9;
-        public const byte RETRY = (byte)14;
-        public const byte NACK = (byte)21;
+        public const byte ETX = 10;
+        public const byte ANTIECHO = 3;
+        public const byte PING = 4;
+        public const byte BUSY = 5;
+        public const byte ACK = 6;
+        public const byte OUTOFPAPER = 7;
+        public const byte PING_NEW = 9;
+        public const byte RETRY = 14;
+        public const byte NACK = 21;
         public bool WaitAfterSlowCommands = true;
         public int TextLineWidth = 38;
         public int GSEndByte = -1;
@@ -67,12 +67,12 @@ namespace EvnoNo.FiscalDriver
         private int gs_timeout = 200;
         internal List<byte> LastFullRespRaw = new List<byte>(255);
         public byte[] last_response_raw;
-        private static byte next_cmd_id = (byte)0;
+        private static byte next_cmd_id = 0;
         private bool? new_ping;
 
-        public const byte FB_WAIT_PSW = (byte)80;
-        public const byte WRONG_PSW = (byte)112;
-        public const byte FP_HAS_OPEN_SOCK_CONN_AND_REFUSES_NEW_ONE = (byte)96;
+        public const byte FB_WAIT_PSW = 80;
+        public const byte WRONG_PSW = 112;
+        public const byte FP_HAS_OPEN_SOCK_CONN_AND_REFUSES_NEW_ONE = 96;
 
         public string com;
         public int baud;
@@ -137,7 +137,7 @@ namespace EvnoNo.FiscalDriver
             // TextEncoding and STX are static, so each new instance resets them for every
             // instance.
             TextEncoding = System.Text.Encoding.GetEncoding(1252);
-            STX = (byte)2;
+            STX = 2;
             rw_user_timeout = new int?();
             ping_user_to = new int?();
         }
@@ -558,7 +558,7 @@ namespace EvnoNo.FiscalDriver
                                             }
                                             else
                                             {
-                                                decimal sumaPlata = (decimal)p.Amount;
+                                                decimal sumaPlata = p.Amount;
                                                 // A non-cash payment above what is still owed fails
                                                 // when it exceeds the tolerance
                                                 // AppSettings.DiferentaInchidereBon. Within the
@@ -670,7 +670,7 @@ namespace EvnoNo.FiscalDriver
                                                 SendCommand(true, "5" + codPlata + ";0;" + p.Amount.ToString("0.00").Replace(",", ".") + ";1");
                                                 if (p.Amount <= sumaRamasa)
                                                 {
-                                                    sumaRamasa -= (decimal)p.Amount;
+                                                    sumaRamasa -= p.Amount;
                                                 }
                                                 else
                                                 {
@@ -3052,7 +3052,7 @@ namespace EvnoNo.FiscalDriver
                             byte errorCode = (byte)((high << 4) | (low & 15));
                             if (errorCode > 0)
                             {
-                                throw new FPException((int)errorCode);
+                                throw new FPException(errorCode);
                             }
                             return null;
                         }

@@ -2641,7 +2641,7 @@ namespace EvnoNo.FiscalDriver
                     {
                         for (int j = 0; j < cp1251MapFrom80To9F.Length; j += 2)
                         {
-                            if (cp1251MapFrom80To9F[j + 1] == (int)value)
+                            if (cp1251MapFrom80To9F[j + 1] == value)
                             {
                                 sb.Append((char)cp1251MapFrom80To9F[j]);
                             }
@@ -2934,7 +2934,7 @@ namespace EvnoNo.FiscalDriver
                     {
                         for (int j = 0; j < cp1251MapFrom80To9F.Length; j += 2)
                         {
-                            if (cp1251MapFrom80To9F[j] == (int)ch)
+                            if (cp1251MapFrom80To9F[j] == ch)
                             {
                                 x[i] = (byte)cp1251MapFrom80To9F[j + 1];
                             }

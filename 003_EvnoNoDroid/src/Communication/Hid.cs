@@ -319,7 +319,7 @@ namespace EvnoNo.Droid.Communication
                     if (dataLength >= bufferLength)
                     {
                         dataLength = bufferLength;
-                        packetNumber = (byte)0xff;
+                        packetNumber = 0xff;
                     }
 
                     packet[0] = packetNumber;

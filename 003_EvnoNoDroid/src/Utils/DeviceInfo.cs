@@ -144,7 +144,7 @@ namespace EvnoNo.Droid.Utils
                 Android.App.Application.Context, Android.Manifest.Permission.BluetoothConnect);
                 if (PermisionReadCheck != Android.Content.PM.Permission.Granted)
                 {
-                    ActivityCompat.RequestPermissions((Android.App.Activity)MainActivity.GetInstance(), LocationPermissions, 1000);
+                    ActivityCompat.RequestPermissions(MainActivity.GetInstance(), LocationPermissions, 1000);
                 }
                 do
                 {
@@ -174,7 +174,7 @@ namespace EvnoNo.Droid.Utils
 
         public async Task<List<string>> SerialDevices()
         {
-            UsbManager manager = (UsbManager)((Context)MainActivity.Instance).GetSystemService(Context.UsbService);
+            UsbManager manager = (UsbManager)MainActivity.Instance.GetSystemService(Context.UsbService);
             var arp = new List<string>();
 
             try
