@@ -125,7 +125,7 @@ namespace EvnoNo.FiscalDriver
         /// timeout is 7 seconds, which the readers raise to their 8000 ms floor. Codes are unique,
         /// so the first match is the only match.
         /// </summary>
-        static ProtocolCommand[] _defaultLibChibColCmds = new ProtocolCommand[]
+        static ProtocolCommand[] _defaultProtocolCmds = new ProtocolCommand[]
         {
             new ProtocolCommand("1001",10,false,7),
             new ProtocolCommand("1002",36,true,7),
@@ -243,9 +243,9 @@ namespace EvnoNo.FiscalDriver
                 }
             }
             //**************
-            for (int i = 0; i < _defaultLibChibColCmds.Length; i++)
+            for (int i = 0; i < _defaultProtocolCmds.Length; i++)
             {
-                ProtocolCommand tCmd = _defaultLibChibColCmds[i];
+                ProtocolCommand tCmd = _defaultProtocolCmds[i];
                 if (tCmd.Command.ToUpper() == cmdText.ToUpper())
                 {
                     return tCmd;
