@@ -17,9 +17,9 @@ namespace EvnoNo.FiscalDriver
             _ecodEncodingData = _ecodeCod;
         }
         /// <summary>
-        /// Returns the character value, not the printer byte, despite the method name.
+        /// Returns the character value, not the printer byte.
         /// </summary>
-        public short ecodEncodingData() { return _europeanEncodingData; }
+        public short europeanEncodingData() { return _europeanEncodingData; }
         public byte ecodEncodingDataCod() { return _ecodEncodingData; }
     }
 
@@ -389,7 +389,7 @@ namespace EvnoNo.FiscalDriver
             for (int i = 0; i < _encodeList.Length; i++)
             {
                 EuropeanEncodingData eed = _encodeList[i];
-                if (eed.ecodEncodingData() == value)
+                if (eed.europeanEncodingData() == value)
                     return eed.ecodEncodingDataCod();
             }
             return 63;
@@ -403,7 +403,7 @@ namespace EvnoNo.FiscalDriver
             {
                 EuropeanEncodingData eed = _encodeList[i];
                 if (eed.ecodEncodingDataCod() == value)
-                    return eed.ecodEncodingData();
+                    return eed.europeanEncodingData();
             }
             return 63;
         }
