@@ -378,30 +378,30 @@ namespace EvnoNo.FiscalDriver
         /// </summary>
         private byte[] BuildFrame(string sequence, string command)
         {
-            char c = Convert.ToChar(2);
-            char c2 = Convert.ToChar(3);
-            char c3 = Convert.ToChar('0');
+            char stx = Convert.ToChar(2);
+            char etx = Convert.ToChar(3);
+            char zero = Convert.ToChar('0');
             // Pads to two digits, for example sequence 7 becomes "07".
             sequence = sequence.PadLeft(2, '0');
-            char[] array = sequence.ToString().ToCharArray();
-            char[] array2 = command.ToCharArray();
+            char[] sequenceChars = sequence.ToString().ToCharArray();
+            char[] commandChars = command.ToCharArray();
             // The checksum starts from the code of '0' (48) and adds the sequence characters, so
             // "07" gives 48+48+55=151 before the command is added.
-            int num = Convert.ToInt32(c3);
-            for (int i = 0; i < array.Length; i++)
+            int checksum = Convert.ToInt32(zero);
+            for (int i = 0; i < sequenceChars.Length; i++)
             {
-                num += Convert.ToInt32(array[i]);
+                checksum += Convert.ToInt32(sequenceChars[i]);
             }
-            for (int j = 0; j < array2.Length; j++)
+            for (int j = 0; j < commandChars.Length; j++)
             {
                 // Command characters are added through EuropeanEncoding.GetEncodedChar rather than by their raw
                 // char codes.
-                num += EuropeanEncoding.GetEncodedChar(array2[j]);
+                checksum += EuropeanEncoding.GetEncodedChar(commandChars[j]);
             }
             // Only the last two decimal digits are kept, for example 1234 becomes 34, and it is
             // sent as "34".
-            num %= 100;
-            return EuropeanEncoding.GetEncodedBytes($"{c}{sequence}{c3}{command}{num.ToString().PadLeft(2, '0')}{c2}");
+            checksum %= 100;
+            return EuropeanEncoding.GetEncodedBytes($"{stx}{sequence}{zero}{command}{checksum.ToString().PadLeft(2, '0')}{etx}");
         }
 
         private void EnsureEthernet()
