@@ -260,20 +260,20 @@ namespace EvnoNo.FiscalDriver
             {
                 if (operationResult.ErrorCode != null)
                 {
-                    string expetOb = "";
+                    string customErrorInfo = "";
 
                     foreach (CustomErr customErr in CustomErr.CustomErrors.Errors)
                     {
                         if (errCode.Contains(customErr.ErrorCode))
                         {
-                            expetOb = customErr.ErrorInfo;
+                            customErrorInfo = customErr.ErrorInfo;
                             break;
                         }
                     }
 
-                    if (expetOb != "")
+                    if (customErrorInfo != "")
                     {
-                        operationResult.ResultInfo = expetOb;
+                        operationResult.ResultInfo = customErrorInfo;
                     }
 
                     if (errCode.Contains("ERR70"))

@@ -557,9 +557,9 @@ namespace EvnoNo.FiscalDriver
                                 // division throw.
                                 if (discountTypeStr == "4")
                                 {
-                                    var bbb = await CustomCommand(51, "00");
-                                    var kkk = bbb.ResultInfo.Split(",".ToCharArray());
-                                    decimal.TryParse(kkk[0].Insert(kkk[0].Length - 2, ".").Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator), out totalBon);
+                                    var subtotalReply = await CustomCommand(51, "00");
+                                    var subtotalFields = subtotalReply.ResultInfo.Split(",".ToCharArray());
+                                    decimal.TryParse(subtotalFields[0].Insert(subtotalFields[0].Length - 2, ".").Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator), out totalBon);
                                     var perc = Convert.ToDecimal(discountValStr, CultureInfo.InvariantCulture) / totalBon * 100;
                                     str.Append(",-" + perc.ToString("n2"));
                                 }
@@ -569,9 +569,9 @@ namespace EvnoNo.FiscalDriver
                                 }
                                 if (discountTypeStr == "3")
                                 {
-                                    var bbb = await CustomCommand(51, "00");
-                                    var kkk = bbb.ResultInfo.Split(",".ToCharArray());
-                                    decimal.TryParse(kkk[0].Insert(kkk[0].Length - 2, ".").Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator), out totalBon);
+                                    var subtotalReply = await CustomCommand(51, "00");
+                                    var subtotalFields = subtotalReply.ResultInfo.Split(",".ToCharArray());
+                                    decimal.TryParse(subtotalFields[0].Insert(subtotalFields[0].Length - 2, ".").Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator), out totalBon);
                                     var perc = Convert.ToDecimal(discountValStr, CultureInfo.InvariantCulture) / totalBon * 100;
                                     str.Append("," + perc.ToString("n2"));
                                 }
@@ -602,8 +602,8 @@ namespace EvnoNo.FiscalDriver
                         var totall = await CustomCommand(51, "00");
                         if (totall.Succeded)
                         {
-                            var kkk = totall.ResultInfo.Split(",".ToCharArray());
-                            decimal.TryParse(kkk[0].Insert(kkk[0].Length - 2, ".").Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator), out totalBon);
+                            var subtotalFields = totall.ResultInfo.Split(",".ToCharArray());
+                            decimal.TryParse(subtotalFields[0].Insert(subtotalFields[0].Length - 2, ".").Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator), out totalBon);
                             sumaRamasa = totalBon;
                         }
 
@@ -995,7 +995,7 @@ namespace EvnoNo.FiscalDriver
 
         /// <summary>
         /// Checks that the payments cover the receipt total after line and subtotal adjustments.
-        /// Only the first subtotal counts toward the total; ttt is computed but not used.
+        /// Only the first subtotal counts toward the total; allSubtotalsVal is computed but not used.
         /// LineNumber is treated as one more than the list index.
         /// </summary>
         public async Task<OperationResult> CheckReceiptValue(Receipt rec)
@@ -1017,7 +1017,7 @@ namespace EvnoNo.FiscalDriver
                 subTotalVal -= GetNextPozDiscountType(subTotal.LineNumber - 1) == "3" ? Convert.ToDecimal(GetNextPozDiscountValue(subTotal.LineNumber)) : 0;
                 subTotalVal -= GetNextPozDiscountType(subTotal.LineNumber - 1) == "1" ? totalValue * (Convert.ToDecimal(GetNextPozDiscountValue(subTotal.LineNumber)) / 100) : 0;
             }
-            var ttt = Math.Round(Subtotals.Sum(x =>
+            var allSubtotalsVal = Math.Round(Subtotals.Sum(x =>
                (GetNextPozDiscountType(x.LineNumber - 1) == "4" ? Convert.ToDecimal(GetNextPozDiscountValue(x.LineNumber)) : 0)
                + (GetNextPozDiscountType(x.LineNumber - 1) == "2" ? totalValue * (Convert.ToDecimal(GetNextPozDiscountValue(x.LineNumber)) / 100 / 100) : 0)
                - (GetNextPozDiscountType(x.LineNumber - 1) == "3" ? Convert.ToDecimal(GetNextPozDiscountValue(x.LineNumber)) : 0)

@@ -770,8 +770,8 @@ namespace EvnoNo.FiscalDriver
                                 // "0.##" drops trailing zeros, e.g. 0.30 gives "0.3". The comma is
                                 // replaced because the printer expects '.'.
                                 string stringRamas = sumaRamasa.ToString("0.##").Replace(",", ".");
-                                OperationResult foo = await CustomCommand((int)tComenzi.cmdPayment, lastPayment.ToString() + sep + stringRamas + sep);
-                                if (foo.Succeded == false)
+                                OperationResult remainderPayment = await CustomCommand((int)tComenzi.cmdPayment, lastPayment.ToString() + sep + stringRamas + sep);
+                                if (remainderPayment.Succeded == false)
                                 {
                                     receiptResult.Succeded = false;
                                 }

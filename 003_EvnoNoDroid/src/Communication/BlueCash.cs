@@ -8,7 +8,7 @@ namespace EvnoNo.Droid.Communication
 {
     class BlueCash : IBlueCash
     {
-        Com.Sybedor.Fiscalprinter.SDK.FiscalSocket sock2;
+        Com.Sybedor.Fiscalprinter.SDK.FiscalSocket socket;
         AbstractTransportProtocol protocol;
         FiscalManager manager = FiscalManager.GetInstance(Android.App.Application.Context);
         public string CustomCommand(int i, string str)
@@ -16,9 +16,9 @@ namespace EvnoNo.Droid.Communication
 
             if (protocol == null)
             {
-                var test = manager.OpenDevice();
-                sock2 = new Com.Sybedor.Fiscalprinter.SDK.FiscalSocket(test.InputStream, test.OutputStream);
-                protocol = new TransportProtocolV2(sock2);
+                var port = manager.OpenDevice();
+                socket = new Com.Sybedor.Fiscalprinter.SDK.FiscalSocket(port.InputStream, port.OutputStream);
+                protocol = new TransportProtocolV2(socket);
             }
             return protocol.CustomCommand(i, str);
         }

@@ -70,8 +70,8 @@ namespace EvnoNo.Droid.Utils
             DecimalFormat decimal2 = new DecimalFormat("#.##");
             try
             {
-                var jk = new Java.IO.RandomAccessFile("/proc/cpuinfo", "r");
-                cpu_info = jk.ReadLine().Replace("Processor\t: ", "");
+                var cpuInfoFile = new Java.IO.RandomAccessFile("/proc/cpuinfo", "r");
+                cpu_info = cpuInfoFile.ReadLine().Replace("Processor\t: ", "");
             }
             catch (Exception e)
             {
@@ -175,7 +175,7 @@ namespace EvnoNo.Droid.Utils
         public async Task<List<string>> SerialDevices()
         {
             UsbManager manager = (UsbManager)MainActivity.Instance.GetSystemService(Context.UsbService);
-            var arp = new List<string>();
+            var deviceNames = new List<string>();
 
             try
             {
@@ -183,14 +183,14 @@ namespace EvnoNo.Droid.Utils
                 foreach (var device in list)
                 {
                     UsbDevice value = device.Value;
-                    arp.Add(value.DeviceName);
+                    deviceNames.Add(value.DeviceName);
                 }
             }
             catch (Exception ex)
             {
 
             }
-            return arp;
+            return deviceNames;
         }
 
         public async Task<bool> IsBluetoothOn()
