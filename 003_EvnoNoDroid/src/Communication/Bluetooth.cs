@@ -182,7 +182,7 @@ namespace EvnoNo.Droid.Communication
 
                 try
                 {
-                    int got = Math.Max(bluetoothSocket.InputStream.Read(buffer, ofset, lenght), 0);
+                    int got = bluetoothSocket.InputStream.Read(buffer, ofset, lenght);
                     buffer = buffer.Skip(ofset).Take(got).ToArray();
                     break;
                 }
@@ -192,10 +192,7 @@ namespace EvnoNo.Droid.Communication
                     // count is shared by Read and ReadAsync and is never reset. Every failure
                     // closes and drops the socket and rethrows.
                     count++;
-                    if (count >= 1)
-                    {
-                        throw new Exception(ex.Message);
-                    }
+                    throw new Exception(ex.Message);
                 }
 
             }
@@ -403,7 +400,7 @@ namespace EvnoNo.Droid.Communication
                 try
                 {
                     // Fills the range given by ofset and lenght and returns only the bytes read.
-                    int got = Math.Max(await bluetoothSocket.InputStream.ReadAsync(buffer, ofset, lenght), 0);
+                    int got = await bluetoothSocket.InputStream.ReadAsync(buffer, ofset, lenght);
                     buffer = buffer.Skip(ofset).Take(got).ToArray();
                     break;
                 }
@@ -411,10 +408,7 @@ namespace EvnoNo.Droid.Communication
                 {
                     CloseSocket();
                     count++;
-                    if (count >= 1)
-                    {
-                        throw new Exception(ex.Message);
-                    }
+                    throw new Exception(ex.Message);
                 }
             }
             return buffer;
