@@ -348,8 +348,8 @@ namespace EvnoNo
                 var receiptLines = new List<ReceiptLine>();
                 var receiptPayments = new List<ReceiptPayment>();
                 // The drawer-open line goes at index 0 with LineNumber 0. This shifts the list
-                // index of every later element by one, which changes what GetNextPozDiscountType
-                // finds.
+                // index of every later element by one; GetNextPozDiscountType looks lines up by
+                // LineNumber, so it finds the same discounts.
                 if (AppSettings.OpenDrawer)
                 {
                     ReceiptLine lineOpenDrawer = new ReceiptLine()
@@ -1031,10 +1031,10 @@ namespace EvnoNo
         }
 
         /// <summary>
-        /// Returns the amount to subtract from a sale line, based on the discount element found at
-        /// index lineNumber. For code "4" (DiscountVal) the value is taken as is. For code "2"
-        /// (DiscountProc) it is a percentage of Price * Quantity: 10 on a 2.50 x 2 line gives 0.50.
-        /// Any other code gives 0.
+        /// Returns the amount to subtract from a sale line, based on the discount element that
+        /// follows the line numbered lineNumber. For code "4" (DiscountVal) the value is taken as
+        /// is. For code "2" (DiscountProc) it is a percentage of Price * Quantity: 10 on a 2.50 x 2
+        /// line gives 0.50. Any other code gives 0.
         /// </summary>
         internal static decimal DiscountValue(Receipt rec, ReceiptLine x, int lineNumber)
         {
@@ -1211,11 +1211,10 @@ namespace EvnoNo
         }
 
         /// <summary>
-        /// Looks up ReceiptLines by list index pozCurenta, not by LineNumber. Callers pass a line's
-        /// 1-based LineNumber. Without the drawer line at index 0, index N is the element right
-        /// after input line N. With it, index N is line N itself. Input lines that produced no
-        /// element shift this further. Returns "0" when the index is past the end or the element is
-        /// not a discount or increase.
+        /// Looks at the element right after the one whose LineNumber is pozCurenta, so the drawer
+        /// line at index 0 and input lines that produced no element do not shift it. Callers pass
+        /// a line's 1-based LineNumber. Returns "0" when there is no next element or it is not a
+        /// discount or increase.
         /// </summary>
         private static string GetNextPozDiscountType(Receipt receipt, int pozCurenta)
         {
@@ -1223,7 +1222,7 @@ namespace EvnoNo
             // handles "1" and "3", and the subtotal block in GetReceiptValue and CheckReceiptValue
             // handles all four.
             string retTip = "0"; // 1 - majorare %; 2 - discount %; 3 - majorare Val; 4 - discount Val
-            var indexSearch = pozCurenta;
+            var indexSearch = receipt.ReceiptLines.IndexOf(receipt.ReceiptLines.FirstOrDefault(x => x.LineNumber == pozCurenta)) + 1;
             if (indexSearch <= receipt.ReceiptLines.Count - 1)
             {
                 var prod = receipt.ReceiptLines[indexSearch];
@@ -1247,14 +1246,14 @@ namespace EvnoNo
             return retTip;
         }
         /// <summary>
-        /// Uses the same index rule as GetNextPozDiscountType, so it must be called with the same
+        /// Uses the same lookup as GetNextPozDiscountType, so it must be called with the same
         /// pozCurenta to read the matching value. Returns "0.00" when the element is not a discount
         /// or increase.
         /// </summary>
         private static string GetNextPozDiscountValue(Receipt receipt, int pozCurenta)
         {
             decimal retValDisc = 0;
-            var indexSearch = pozCurenta;
+            var indexSearch = receipt.ReceiptLines.IndexOf(receipt.ReceiptLines.FirstOrDefault(x => x.LineNumber == pozCurenta)) + 1;
             if (indexSearch <= receipt.ReceiptLines.Count - 1)
             {
                 var prod = receipt.ReceiptLines[indexSearch];

@@ -137,5 +137,20 @@ namespace EvnoNo.Tests
             finally { System.Globalization.CultureInfo.DefaultThreadCurrentCulture = null; }
             Assert.Contains(printer.Received, r => r.StartsWith("53 0\t8.00"));
         }
+
+        // With the drawer option on, a value discount still counts in the payment the API adds.
+        [Fact]
+        public void DiscountCountsWithTheDrawerOptionOn()
+        {
+            AppSettings.OpenDrawer = true;
+            AppSettings.SetSettings();
+            try
+            {
+                var reply = Reply(TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"S^Paine^1000^1000^buc^1^1\",\"DV^200\"]"));
+                Assert.True((bool)reply["ReceiptStatus"], reply.ToString());
+            }
+            finally { AppSettings.OpenDrawer = false; AppSettings.SetSettings(); }
+            Assert.Contains(printer.Received, r => r.StartsWith("53 0\t8.00"));
+        }
     }
 }
