@@ -162,6 +162,13 @@ namespace EvnoNo.Tests
             Assert.Equal("Ciorb?", System.Text.Encoding.ASCII.GetString(text.Sent.ToArray(), 4, 6));
         }
 
+        // A frame too short to hold packet number, command and checksum (here a lone end marker) is answered with an error code.
+        [Fact]
+        public void SlipUnpackAnswersAnErrorCodeForAShortFrame()
+        {
+            Assert.Equal(-2, libSLIP.SLIPHelper.UnPackSLIPData(1, 0x11, new byte[] { 0xC0 }, 0, 1, new System.Collections.Generic.List<byte>()));
+        }
+
         [Fact]
         public void SettingsSurviveARestartThroughTheEncryptedFile()
         {

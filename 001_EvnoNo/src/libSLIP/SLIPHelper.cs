@@ -322,8 +322,9 @@ namespace libSLIP
 
         /// <summary>
         /// Returns the payload length, or one of these codes: -1 if no 0xC0 is found within count
-        /// bytes, -2 on a checksum mismatch, -3 on a packet-number mismatch, -4 on a command
-        /// mismatch. On success destList holds only the payload.
+        /// bytes, -2 on a checksum mismatch or a frame too short to hold packet number, command
+        /// and checksum, -3 on a packet-number mismatch, -4 on a command mismatch. On success
+        /// destList holds only the payload.
         /// </summary>
         public static int UnPackSLIPData(byte packNum, byte command, byte[] bSource, int offset, int count, List<byte> destList)
         {
@@ -360,6 +361,10 @@ namespace libSLIP
             }
 
             int cnt = destList.Count;
+            if (cnt < 4)
+            {
+                return -2;
+            }
             // The last two decoded bytes are the checksum, high byte first, matching the packers.
             int checkSumValue = (ushort)((destList[cnt - 2] << 8) | (destList[cnt - 1]));
             ushort compSum = SLIPHelper.Fletcher16(destList, destList.Count - 2);
