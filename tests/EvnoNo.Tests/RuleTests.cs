@@ -145,6 +145,16 @@ namespace EvnoNo.Tests
             Assert.Equal("Ciorb?\t", System.Text.Encoding.ASCII.GetString(text.Sent.ToArray(), 10, 7));
         }
 
+        // The link drops while the ANAF export downloads its chunks: the export ends with an error instead of polling for ever.
+        [Fact]
+        public void SybedorExportEndsWithAnErrorWhenTheLinkDropsDuringTheDownload()
+        {
+            const string ok = "16 01 30 30 33 35 20 30 30 34 35 30 09 04 80 80 80 80 80 80 80 80 05 30 35 3F 33 03";
+            var export = Task.Run(() => new Sybedor(new MemoryConnection(Hex(ok + " " + ok))).ExportAnafFiles(DateTime.Today, DateTime.Today, ""));
+            Assert.True(export.Wait(10000), "export never ended");
+            Assert.False(export.Result.Succeded);
+        }
+
         [Fact]
         public async Task DaisyFramesItsRequestAndRefusesAReplyWithABadChecksum()
         {

@@ -1704,10 +1704,10 @@ namespace EvnoNo.FiscalDriver
                     break;
                 }
                 temp = "";
-                while (true)
+                while (receiptResult.Succeded)
                 {
                     // 100003 is the end-of-data marker turned into a success by CustomCommand. Any
-                    // other failure keeps polling, with no cap on attempts.
+                    // other failure ends the loop and the export with it.
                     if (receiptResult.ErrorCode == "100003")
                     {
                         receiptResult = new OperationResult(true, "", "");
@@ -1785,7 +1785,7 @@ namespace EvnoNo.FiscalDriver
                         if (receiptResult.Succeded)
                         {
                             string tempp7b = "";
-                            while (true)
+                            while (receiptResult.Succeded)
                             {
                                 if (receiptResult.ErrorCode == "100003")
                                 {
@@ -1815,6 +1815,10 @@ namespace EvnoNo.FiscalDriver
                                 }
                             }
                         }
+                    }
+                    if (!receiptResult.Succeded)
+                    {
+                        return receiptResult;
                     }
                 }
                 File.Delete(mainFolder + "/temp.xml");
@@ -1906,7 +1910,7 @@ namespace EvnoNo.FiscalDriver
                         Message.LongAlertWithLog("Raport MF", "Nu sunt date pentru perioada: " + deLa.ToString("dd.MM.yyyy") + " - " + panaLa.ToString("dd.MM.yyyy"), "");
                         return receiptResult;
                     }
-                    while (true)
+                    while (receiptResult.Succeded || receiptResult.ErrorCode == "100003")
                     {
                         if (receiptResult.ErrorCode == "100003")
                         {
@@ -1943,7 +1947,7 @@ namespace EvnoNo.FiscalDriver
 
                         return receiptResult;
                     }
-                    while (true)
+                    while (receiptResult.Succeded || receiptResult.ErrorCode == "100003")
                     {
                         if (receiptResult.ErrorCode == "100003")
                         {
@@ -1996,7 +2000,7 @@ namespace EvnoNo.FiscalDriver
                     for (int i = Convert.ToInt32(values[3]); i <= Convert.ToInt32(values[5]); i++)
                     {
                         receiptResult = await CustomCommand(((int)tComenzi.cmdMF125), "0" + sep + i + sep + "20" + sep);
-                        while (true)
+                        while (receiptResult.Succeded || receiptResult.ErrorCode == "100003")
                         {
                             if (receiptResult.ErrorCode == "100003")
                             {
