@@ -179,6 +179,15 @@ namespace EvnoNo.Tests
             Assert.Equal(-2, libSLIP.SLIPHelper.UnPackSLIPData(1, 0x11, new byte[] { 0xC0 }, 0, 1, new System.Collections.Generic.List<byte>()));
         }
 
+        // A Custom printer on a serial port that opens and then never answers the link test: the port is closed again.
+        [Fact]
+        public void CustomSerialOpenThatFailsItsLinkTestClosesThePort()
+        {
+            var line = new MemoryConnection(new byte[0]);
+            Assert.NotEqual(0, new CeFCom(line).CEFOpen(9600, "COM1"));
+            Assert.False(line.IsOpen);
+        }
+
         [Fact]
         public void SettingsSurviveARestartThroughTheEncryptedFile()
         {
@@ -229,13 +238,13 @@ namespace EvnoNo.Tests
         public string BaudRate { get; set; }
         public string BtName { get; set; }
         public string IpAdress { get; set; }
-        public bool IsOpen => true;
+        public bool IsOpen { get; private set; } = true;
         public int BytesToRead => (int)(reply.Length - reply.Position);
         public int Avaible() => BytesToRead;
-        public OperationResult Close() => new OperationResult(true);
+        public OperationResult Close() { IsOpen = false; return new OperationResult(true); }
         public void DiscardInBuffer() { }
         public bool IsData() => BytesToRead > 0;
-        public OperationResult Open(string name) => new OperationResult(true);
+        public OperationResult Open(string name) { IsOpen = true; return new OperationResult(true); }
         public byte[] Read(byte[] buffer, int ofset, int lenght) { reply.Read(buffer, ofset, lenght); return buffer; }
         public Task<byte[]> ReadAsync(byte[] buffer, int ofset, int lenght) => Task.FromResult(Read(buffer, ofset, lenght));
         public Task<int> ReadByte() => Task.FromResult(reply.ReadByte());

@@ -163,7 +163,7 @@ namespace EvnoNo.FiscalDriver
             }
             if (num != 0 && SerialPortIsOpened)
             {
-                CEFClose();
+                comSerial.ClosePort();
             }
             return num;
         }
