@@ -358,13 +358,15 @@ namespace EvnoNo.FiscalDriver
             return chToReturnEncoded;
         }
         /// <summary>
-        /// Maps a received byte back to a character value. Inputs outside 0..255 make
-        /// Convert.ToByte throw, and that case is logged and turned into '?'. Stream reads return
-        /// -1 at end of stream and land here.
+        /// Maps a received byte back to a character value. The -1 that stream reads return at end
+        /// of stream is returned as -1, so the caller can tell it from data. Other inputs outside
+        /// 0..255 make Convert.ToByte throw, and that case is logged and turned into '?'.
         /// </summary>
         public static short GetDecodedChar(int chToDecode)
         {
             short chToReturnDecoded = 0;
+            if (chToDecode == -1)
+                return -1;
             try
             {
                 chToReturnDecoded = GetDecodedBytes(Convert.ToByte(chToDecode));
