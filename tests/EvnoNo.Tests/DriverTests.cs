@@ -129,6 +129,12 @@ namespace EvnoNo.Tests
                 var result = PrintAndReport(null, null, null);
                 Assert.Equal(device.ReceiptNo.ToString(), (string)result.Receipt["ReceiptNumber"]);
                 Assert.Contains("69 X\t", device.Received);
+                // The link drops while the ANAF export reads its chunks: the export ends with the failure.
+                lock (device) for (int n = 1; n <= 50; n++) device.ZReports.Add((n, DateTime.Now, 0m));
+                var export = Task.Run(() => AppSettings.Driver.ExportAnafFiles(DateTime.Today, DateTime.Today.AddDays(1), ""));
+                TestApp.Until(() => { lock (device) return device.Received.Contains("128 1\t"); }, "the export never read a chunk");
+                device.Dispose();
+                Assert.True(export.Wait(10000) && !export.Result.Succeded, "the export never ended or ended as a success");
             }
         }
 

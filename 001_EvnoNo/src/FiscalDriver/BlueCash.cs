@@ -1050,7 +1050,7 @@ namespace EvnoNo.FiscalDriver
         /// Exports the tax-authority files for a date range. Command 128 with option 0 selects what
         /// to read, and option 1 reads one chunk at a time until code 100003. First an index XML is
         /// fetched, then every file it lists. The files are zipped in mainFolder and deleted
-        /// afterwards. exportPath is not used.
+        /// afterwards. exportPath is not used. A failed chunk read ends the export with its failure.
         /// </summary>
         public async Task<OperationResult> ExportAnafFiles(DateTime deLa, DateTime panaLa, string exportPath)
         {
@@ -1065,7 +1065,7 @@ namespace EvnoNo.FiscalDriver
                     string temp = "";
                     // Each chunk is field 1 of the reply. The chunks are concatenated, and the
                     // whole text is decoded as Base64 only after the end code arrives. A failed
-                    // read without 100003 keeps this loop going.
+                    // read ends this loop, and the failure is returned.
                     while (true)
                     {
                         if (returnResult.ErrorCode == "100003")
@@ -1075,6 +1075,8 @@ namespace EvnoNo.FiscalDriver
                         }
                         Thread.Sleep(100);
                         returnResult = await CustomCommand(128, "1" + sep);
+                        if (!returnResult.Succeded)
+                            break;
                         if (returnResult.ResultInfo.Split('\t').Length > 1)
                         {
                             temp += returnResult.ResultInfo.Split('\t')[1];
@@ -1126,6 +1128,8 @@ namespace EvnoNo.FiscalDriver
                                         }
                                         Thread.Sleep(100);
                                         returnResult = await CustomCommand(128, "1" + sep);
+                                        if (!returnResult.Succeded)
+                                            return returnResult;
                                         if (returnResult.ResultInfo.Split('\t').Length > 1)
                                         {
                                             tempp7b += returnResult.ResultInfo.Split('\t')[1];
@@ -1227,9 +1231,10 @@ namespace EvnoNo.FiscalDriver
                     }
                     else
                     {
-                        // Lines are read with command 94 option 3 until code 100003. Each line is
-                        // field 1, trimmed. Any earlier file for the same period is replaced, and
-                        // the file is opened on platforms other than Windows.
+                        // Lines are read with command 94 option 3 until code 100003; a failed read
+                        // returns its error and writes no file. Each line is field 1, trimmed. Any
+                        // earlier file for the same period is replaced, and the file is opened on
+                        // platforms other than Windows.
                         while (true)
                         {
                             if (returnResult.ErrorCode == "100003")
@@ -1239,6 +1244,8 @@ namespace EvnoNo.FiscalDriver
                             }
                             Thread.Sleep(100);
                             returnResult = await CustomCommand(94, "3" + sep + sep + sep);
+                            if (!returnResult.Succeded && returnResult.ErrorCode != "100003")
+                                return returnResult;
                             if (returnResult.ResultInfo.Split('\t').Length > 1)
                             {
                                 rap.Add(returnResult.ResultInfo.Split('\t')[1].Trim());
@@ -1278,6 +1285,8 @@ namespace EvnoNo.FiscalDriver
                             }
                             Thread.Sleep(100);
                             returnResult = await CustomCommand(94, "3" + sep + sep + sep);
+                            if (!returnResult.Succeded && returnResult.ErrorCode != "100003")
+                                return returnResult;
                             if (returnResult.ResultInfo.Split('\t').Length > 1)
                             {
                                 rap.Add(returnResult.ResultInfo.Split('\t')[1].Trim());
@@ -1324,8 +1333,9 @@ namespace EvnoNo.FiscalDriver
                         File.Delete(AppSettings.LocatieJE + "/" + "Raport_JE_Perioada " + deLa.ToString("dd.MM.yyyy") + " - " + panaLa.ToString("dd.MM.yyyy") + ".txt");
                     }
                     // For each number in the range, command 125 option 0 starts the read and
-                    // option 1 fetches lines until 100003. Each line is appended to one file,
-                    // which is deleted first so that only this run is kept.
+                    // option 1 fetches lines until 100003; a failed read returns its error. Each
+                    // line is appended to one file, which is deleted first so that only this run
+                    // is kept.
                     for (int i = Convert.ToInt32(values[3]); i <= Convert.ToInt32(values[5]); i++)
                     {
                         returnResult = await CustomCommand(125, "0" + sep + i.ToString() + sep + "20" + sep);
@@ -1338,6 +1348,8 @@ namespace EvnoNo.FiscalDriver
                             }
                             Thread.Sleep(100);
                             returnResult = await CustomCommand(125, "1" + sep + sep + sep);
+                            if (!returnResult.Succeded && returnResult.ErrorCode != "100003")
+                                return returnResult;
                             if (returnResult.ResultInfo.Split('\t').Length > 1)
                             {
                                 File.AppendAllText(AppSettings.LocatieJE + "/" + "Raport_JE_Perioada " + deLa.ToString("dd.MM.yyyy") + " - " + panaLa.ToString("dd.MM.yyyy") + ".txt", returnResult.ResultInfo.Split('\t')[1] + Environment.NewLine);
