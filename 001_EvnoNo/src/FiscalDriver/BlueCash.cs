@@ -1148,8 +1148,8 @@ namespace EvnoNo.FiscalDriver
                         try
                         {
                             // The exported files are zipped; a zip of the same period is
-                            // replaced. A zip failure is only logged, and the success message
-                            // stands.
+                            // replaced. A zip failure is logged and returned, and the exported
+                            // files are kept.
                             string zip = mainFolder + "/" + "XML_Perioada_" + deLa.ToString("dd-MM-yyyy") + "_" + panaLa.ToString("dd-MM-yyyy") + ".zip";
                             File.Delete(zip);
                             using (ZipArchive arhiva = ZipFile.Open(zip, ZipArchiveMode.Create))
@@ -1159,11 +1159,13 @@ namespace EvnoNo.FiscalDriver
                         catch (Exception ex)
                         {
                             Microsoft.AppCenter.Crashes.Crashes.TrackError(ex);
+                            returnResult = new OperationResult(false, ex.Message, "");
                         }
-                        foreach (var f in xml)
-                        {
-                            File.Delete(mainFolder + "/" + f.SaveAs);
-                        }
+                        if (returnResult.Succeded)
+                            foreach (var f in xml)
+                            {
+                                File.Delete(mainFolder + "/" + f.SaveAs);
+                            }
                     }
                 }
             }
