@@ -72,6 +72,21 @@ namespace EvnoNo.Tests
             }
         }
 
+        // A paired Daisy that takes the command and never answers: the X report fails instead of counting as done.
+        [Fact]
+        public void DaisyOverBluetoothThatNeverAnswers()
+        {
+            var printer = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 9101);
+            printer.Start();
+            try
+            {
+                Started();
+                TestApp.Configure("Daisy", "Bluetooth", "Printer");
+                Assert.Contains("\"ReceiptStatus\":false", TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"X^\"]"));
+            }
+            finally { printer.Stop(); }
+        }
+
         [Fact]
         public void NormevioOverUsbSerial()
         {

@@ -1811,8 +1811,8 @@ namespace EvnoNo.FiscalDriver
 
         /// <summary>
         /// Every device call goes through here. A failed write is always reported as a connection
-        /// error. Otherwise the reply is read after a 50 ms pause. Read and parse exceptions are
-        /// swallowed and leave an empty reply, which counts as success with empty ResultInfo.
+        /// error. Otherwise the reply is read after a 50 ms pause. A read or parse exception fails
+        /// the command with an empty ResultInfo.
         /// </summary>
         public async Task<OperationResult> CustomCommand(int cmd, string arguments)
         {
@@ -1845,16 +1845,17 @@ namespace EvnoNo.FiscalDriver
                 }
                 catch (Exception)
                 {
+                    return new OperationResult(false, "", "", null);
                 }
 
 
             }
             catch (Exception)
             {
-                
+                return new OperationResult(false, "", "", null);
             }
             // The reply to a sale command is always dropped, so a sale line only fails on a write
-            // error.
+            // or read error.
             if (cmd == 58)
             {
                 stringResult = "";
