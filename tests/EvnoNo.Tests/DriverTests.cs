@@ -69,6 +69,8 @@ namespace EvnoNo.Tests
                 var result = PrintAndReport("Daisy", "Bluetooth", "Printer");
                 Assert.Equal(device.ReceiptNo.ToString(), (string)result.Receipt["ReceiptNumber"]);
                 Assert.Equal(11.00m, device.DayTotal);
+                // A cash out of more than the drawer holds is refused by the register, and so fails.
+                Assert.Contains("\"ReceiptStatus\":false", TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"O^99900\"]"));
             }
         }
 

@@ -1862,8 +1862,8 @@ namespace EvnoNo.FiscalDriver
             }
             Console.WriteLine("<< FP(" + cmd + "): " + stringResult);
 
-            // Only the 24-hour and paper messages are mapped to an error. Any other text
-            // containing "Error" returns the earlier success result with an empty ResultInfo.
+            // Only the 24-hour and paper messages are mapped to their own errors. Any other text
+            // containing "Error" fails the command with an empty ResultInfo.
             if (stringResult.Contains("Error"))
             {
                 if (stringResult.Contains("More than 24 hours"))
@@ -1884,6 +1884,7 @@ namespace EvnoNo.FiscalDriver
                     result.ResultInfo = stringResult;
                     return result;
                 }
+                return new OperationResult(false, "", "", null);
             }
             // Any reply text without "Error" counts as success, including device status messages
             // and checksum or format markers returned by AddData, unless they contain that word.
@@ -1990,9 +1991,9 @@ namespace EvnoNo.FiscalDriver
             }
 
             string checkMessage = CheckForErrors(binStr.ToCharArray());
-            // An open fiscal receipt is reported through the status bits but is not treated as an
-            // error here, so commands sent inside a receipt still return their data.
-            if (!"".Equals(checkMessage) && checkMessage != null && !checkMessage.Contains("Opened fiscal receipt"))
+            // An open fiscal or non-fiscal receipt is reported through the status bits but is not
+            // treated as an error here, so commands sent inside a receipt still return their data.
+            if (!"".Equals(checkMessage) && checkMessage != null && !checkMessage.Contains("Opened fiscal receipt") && !checkMessage.Contains("Opened non fiscal Receipt"))
             {
                 return checkMessage;
             }
