@@ -16,7 +16,7 @@ namespace EvnoNo.Devices
         public readonly List<string> Printed = new List<string>();
         public readonly Dictionary<int, string> Departments = new Dictionary<int, string>();
         public readonly Dictionary<int, (string Name, decimal Price, string Group, int Dept)> Plus = new Dictionary<int, (string, decimal, string, int)>();
-        public int ReceiptNo, DocNo, ZNo;
+        public int ReceiptNo, DocNo, ZNo, CloseError;
         public bool Open, NonFiscal;
         public decimal Total, Paid, Cash, DayTotal;
         int error, code3;
@@ -120,6 +120,7 @@ namespace EvnoNo.Devices
                 case 56:
                     if (!Open) return Fail(0, 25);
                     if (Paid < Total) return Fail(0, 19);
+                    if (CloseError > 0) return Fail(0, CloseError);
                     Open = false; ReceiptNo++; DocNo++; DayTotal += Total; Cash += Math.Min(Paid, Total);
                     Printed.Add("TOTAL " + F(Total) + " REST " + F(Paid - Total));
                     return DocNo + "," + ReceiptNo;

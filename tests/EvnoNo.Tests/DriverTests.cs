@@ -71,6 +71,9 @@ namespace EvnoNo.Tests
                 Assert.Equal(11.00m, device.DayTotal);
                 // A cash out of more than the drawer holds is refused by the register, and so fails.
                 Assert.Contains("\"ReceiptStatus\":false", TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"O^99900\"]"));
+                // A close the register refuses fails the receipt, and the reply still comes.
+                device.CloseError = 82;
+                Assert.StartsWith("200 {\"ReceiptStatus\":false", TestApp.Send(HttpMethod.Post, "/api/Receipt", Receipt));
             }
         }
 

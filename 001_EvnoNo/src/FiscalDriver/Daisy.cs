@@ -914,14 +914,18 @@ namespace EvnoNo.FiscalDriver
                             receiptResult.EcmErrors.Add(CommonEcmErrors.DiferentaBonInchidereFortata);
                         }
                     }
+                    else if (!closeRx.Succeded)
+                    {
+                        receiptResult = closeRx;
+                    }
                     else
                     {
                         receiptResult = closeRx;
                         string nrBon = "";
-                        if (closeRx.ResultInfo != "")
+                        if (closeRx.ResultInfo.Contains(","))
                         {
                             // The receipt number is the second comma field of the close reply;
-                            // when the reply is empty, the one from the open is used. A
+                            // when the reply has no comma, the one from the open is used. A
                             // non-numeric value throws here, outside the try.
                             nrBon = closeRx.ResultInfo.Split(',')[1];
                         }
