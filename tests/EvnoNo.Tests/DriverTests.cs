@@ -69,6 +69,9 @@ namespace EvnoNo.Tests
                 var result = PrintAndReport("Daisy", "Bluetooth", "Printer");
                 Assert.Equal(device.ReceiptNo.ToString(), (string)result.Receipt["ReceiptNumber"]);
                 Assert.Equal(11.00m, device.DayTotal);
+                // A unit that none of the nine departments has is sold in its VAT group's "buc" department.
+                Assert.Contains("\"ReceiptStatus\":true", TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"S^Ceai^500^1000^cana^1^1\",\"P^1^500\"]"));
+                Assert.Equal(16.00m, device.DayTotal);
                 // A cash out of more than the drawer holds is refused by the register, and so fails.
                 Assert.Contains("\"ReceiptStatus\":false", TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"O^99900\"]"));
                 // A close the register refuses fails the receipt, and the reply still comes.

@@ -247,7 +247,7 @@ namespace EvnoNo.FiscalDriver
                             // report clears the cache.
                             if (ArticoleAmef.Count == 0)
                             {
-                                deptNum = DepartamenteAmef.FirstOrDefault(x => x.TaxGroup == VAT && x.Measure.ToLower() == receiptLine.UM.ToLower()).DeptNum.ToString();
+                                deptNum = DepartamenteAmef.FirstOrDefault(x => x.TaxGroup == VAT && x.Measure.ToLower() == receiptLine.UM.ToLower())?.DeptNum.ToString();
                                 if (string.IsNullOrEmpty(deptNum))
                                 {
                                     deptNum = DepartamenteAmef.FirstOrDefault(x => x.TaxGroup == VAT).DeptNum.ToString();
@@ -275,7 +275,7 @@ namespace EvnoNo.FiscalDriver
                                 }
                                 if (articol_ == null)
                                 {
-                                    deptNum = DepartamenteAmef.FirstOrDefault(x => x.TaxGroup == VAT && x.Measure.ToLower() == receiptLine.UM.ToLower()).DeptNum.ToString();
+                                    deptNum = DepartamenteAmef.FirstOrDefault(x => x.TaxGroup == VAT && x.Measure.ToLower() == receiptLine.UM.ToLower())?.DeptNum.ToString();
                                     if (deptNum == null)
                                     {
                                         deptNum = DepartamenteAmef.FirstOrDefault(x => x.TaxGroup == VAT && x.Measure.ToLower() == "buc").DeptNum.ToString();
@@ -434,7 +434,7 @@ namespace EvnoNo.FiscalDriver
                                                 break;
                                             }
                                     }
-                                    string deptNum = DepartamenteAmef.FirstOrDefault(x => x.TaxGroup == VAT && x.Measure.ToLower() == receiptLine.UM.ToLower()).DeptNum.ToString();
+                                    string deptNum = DepartamenteAmef.FirstOrDefault(x => x.TaxGroup == VAT && x.Measure.ToLower() == receiptLine.UM.ToLower())?.DeptNum.ToString() ?? DepartamenteAmef.FirstOrDefault(x => x.TaxGroup == VAT && x.Measure.ToLower() == "buc").DeptNum.ToString();
                                     // Select yields one bool per item, so this count is never zero
                                     // while the cache is non-empty, and the FirstOrDefault below
                                     // can return null.
