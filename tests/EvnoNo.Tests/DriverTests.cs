@@ -106,6 +106,20 @@ namespace EvnoNo.Tests
             }
         }
 
+        // A sale line that fails the driver's range check (a million pieces) fails the receipt, which is not closed without it.
+        [Fact]
+        public void NormevioFailsAReceiptWhoseSaleLineFails()
+        {
+            using (var device = (NormevioDevice)new NormevioDevice("NV000001", "RO123456").Start(9105))
+            {
+                Started();
+                TestApp.Configure("Normevio", "Serial", "115200");
+                var reply = TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"S^Paine^250^2000^buc^1^1\",\"S^Surub^1^1000000000^buc^1^1\",\"P^1^1000500\"]");
+                Assert.Contains("\"ReceiptStatus\":false", reply);
+                Assert.Equal(0, device.ReceiptNo);
+            }
+        }
+
         [Fact]
         public void CustomOverLan()
         {

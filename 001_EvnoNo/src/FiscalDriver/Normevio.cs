@@ -3157,7 +3157,7 @@ namespace EvnoNo.FiscalDriver
             return result;
         }
 
-        private async void SellPLUwithSpecifiedVATfromDep(string NamePLU, string OptionVATClass, decimal Price, decimal Quantity, decimal DiscAddP, bool discount_in_percent, string DiscNamed, string Category, int DeptP, string Val1, string Val2)
+        private void SellPLUwithSpecifiedVATfromDep(string NamePLU, string OptionVATClass, decimal Price, decimal Quantity, decimal DiscAddP, bool discount_in_percent, string DiscNamed, string Category, int DeptP, string Val1, string Val2)
         {
             try
             {
@@ -3191,6 +3191,7 @@ namespace EvnoNo.FiscalDriver
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
