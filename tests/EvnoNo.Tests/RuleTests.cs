@@ -188,6 +188,15 @@ namespace EvnoNo.Tests
             Assert.False(line.IsOpen);
         }
 
+        // Normevio refuses to open a receipt after 24 hours without a Z report (an ACK frame with error B2): the mapped error ERR102.
+        [Fact]
+        public async Task NormevioMapsARefusedOpenAfter24HoursWithoutZ()
+        {
+            var result = await new Normevio(new MemoryConnection(Hex("40 06 21 3B 32 32 38 0A"))).OpenFiscalReceipt(1, "0", true, false, false);
+            Assert.False(result.Succeded);
+            Assert.Equal("ERR102", result.ErrorCode);
+        }
+
         [Fact]
         public void SettingsSurviveARestartThroughTheEncryptedFile()
         {

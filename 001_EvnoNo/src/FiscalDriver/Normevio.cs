@@ -3112,10 +3112,10 @@ namespace EvnoNo.FiscalDriver
             {
                 SendCommand(true, "0{0};{1};{2};{3};{4}", opNum, fix_len(password, 4), OzFlag(detailed), OzFlag(show_vat), Flag(defer_print, '2', '0'));
             }
-            catch (DriverException exc)
+            catch (FPException exc)
             {
-                // Only the 24-hours-without-daily-report error is turned into a failed result.
-                // Other DriverExceptions fall through to a result that still reports success.
+                // Only the 24-hours-without-daily-report refusal is turned into a failed result.
+                // Any other refusal is thrown on to the caller.
                 if (exc.Message.Contains("FP: 24 hours without daily report;"))
                 {
                     result.EcmErrors.Add(CommonEcmErrors.Depasire24hZ);
@@ -3125,6 +3125,7 @@ namespace EvnoNo.FiscalDriver
                     result.ResultInfo = exc.Message;
                     return result;
                 }
+                throw;
             }
             WaitSlowCommand();
             return result;
@@ -3141,7 +3142,7 @@ namespace EvnoNo.FiscalDriver
             {
                 SendCommand(true, "{0}", command);
             }
-            catch (DriverException exc)
+            catch (FPException exc)
             {
                 if (exc.Message.Contains("FP: 24 hours without daily report;"))
                 {
@@ -3152,6 +3153,7 @@ namespace EvnoNo.FiscalDriver
                     result.ResultInfo = exc.Message;
                     return result;
                 }
+                throw;
             }
             WaitSlowCommand();
             return result;
