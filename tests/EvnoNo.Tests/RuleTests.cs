@@ -197,6 +197,16 @@ namespace EvnoNo.Tests
             Assert.Equal("ERR102", result.ErrorCode);
         }
 
+        // Normevio's own check: a single type-2 payment equal to the total passes.
+        [Fact]
+        public async Task NormevioTakesASingleType2PaymentEqualToTheTotal()
+        {
+            AppSettings.DiferentaInchidereBon = 0.05m;
+            var receipt = Parse("S^A^1003^1000^buc^1^1|P^2^1003");
+            receipt.ReceiptPayments[0].PaymentType = "2";
+            Assert.True((await new Normevio(new MemoryConnection(new byte[0])) { Receipt = receipt }.CheckReceiptValue(receipt)).Succeded);
+        }
+
         [Fact]
         public void SettingsSurviveARestartThroughTheEncryptedFile()
         {

@@ -861,7 +861,7 @@ namespace EvnoNo.FiscalDriver
             decimal sumaPlatita = rec.ReceiptPayments.Sum(x => x.Amount);
 
             // When the only payment has PaymentType "2", it is rejected if it is above the total,
-            // and also if it falls short by no more than the tolerance.
+            // and also if it falls short by no more than the tolerance. An exact match passes.
             if (rec.ReceiptPayments.FirstOrDefault(x => x.PaymentType == "2") != null && rec.ReceiptPayments.Count == 1)
             {
                 if (sumaPlatita > totalBon)
@@ -870,7 +870,7 @@ namespace EvnoNo.FiscalDriver
                     return receiptResult;
                 }
 
-                if (totalBon - sumaPlatita <= AppSettings.DiferentaInchidereBon)
+                if (sumaPlatita < totalBon && totalBon - sumaPlatita <= AppSettings.DiferentaInchidereBon)
                 {
                     receiptResult.Succeded = false;
                     return receiptResult;
