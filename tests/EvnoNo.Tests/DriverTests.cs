@@ -61,6 +61,17 @@ namespace EvnoNo.Tests
             finally { printer.Stop(); }
         }
 
+        // USB permission refused or dismissed: opening the USB serial port gives up instead of spinning for ever.
+        [Fact]
+        public void UsbSerialPermissionRefusedEndsTheOpen()
+        {
+            Started();
+            TestApp.Configure("Normevio", "Serial", "115200");
+            Android.Hardware.Usb.UsbManager.Granted = false;
+            try { Assert.True(Task.Run(() => new EvnoNo.Droid.Communication.SerialCom().Open("")).Wait(40000)); }
+            finally { Android.Hardware.Usb.UsbManager.Granted = true; }
+        }
+
         [Fact]
         public void DaisyOverBluetooth()
         {

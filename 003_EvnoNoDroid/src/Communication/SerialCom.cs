@@ -185,9 +185,10 @@ namespace EvnoNo.Droid.Communication
 					{
 						PendingIntent pi = PendingIntent.GetBroadcast(Forms.Context, 0, new Intent("ACTION_USB_PERMISSION"), 0);
 						Manager.RequestPermission(Device, pi);
-						// This spins until the user grants USB permission. If permission is never
-						// granted, this loop does not end.
-						while (!Manager.HasPermission(Device)) { }
+						// This waits until the user grants USB permission. A refused or dismissed
+						// dialog never grants it, so the wait ends after 30 seconds.
+						var until = DateTime.Now.AddSeconds(30);
+						while (!Manager.HasPermission(Device) && DateTime.Now < until) { Java.Lang.Thread.Sleep(100); }
 					}
 					catch (Exception ex)
 					{

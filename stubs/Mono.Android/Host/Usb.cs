@@ -43,8 +43,9 @@ namespace Android.Hardware.Usb
 			}
 		}
 
-		// The host grants USB access to the attached devices.
-		public bool HasPermission (UsbDevice device) => true;
+		// The host grants USB access to the attached devices, unless a test refuses it.
+		public static bool Granted = true;
+		public bool HasPermission (UsbDevice device) => Granted;
 		public void RequestPermission (UsbDevice device, PendingIntent pi) {}
 		public UsbDeviceConnection OpenDevice (UsbDevice device) => new UsbDeviceConnection (device.Address);
 	}
