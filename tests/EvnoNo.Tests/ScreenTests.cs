@@ -122,6 +122,16 @@ namespace EvnoNo.Tests
             Assert.EndsWith(" " + address, TestApp.Screen(panel + ":").Split('\n').First(l => l.Contains(panel + ":")));
         }
 
+        // Bluetooth connect refused on the permission dialog: the paired-device list stops waiting for a grant.
+        [Fact]
+        public void RefusedBluetoothPermissionEndsTheDeviceListWait()
+        {
+            TestApp.Ensure();
+            AndroidX.Core.Content.ContextCompat.Answer = Android.Content.PM.Permission.Denied;
+            try { Assert.True(Xamarin.Forms.DependencyService.Get<EvnoNo.Interfaces.IDeviceInfo>().BtDevices().Wait(40000)); }
+            finally { AndroidX.Core.Content.ContextCompat.Answer = Android.Content.PM.Permission.Granted; }
+        }
+
         [Fact]
         public void DriverOptionsAreSaved()
         {

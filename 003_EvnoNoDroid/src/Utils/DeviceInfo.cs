@@ -146,13 +146,15 @@ namespace EvnoNo.Droid.Utils
                 {
                     ActivityCompat.RequestPermissions(MainActivity.GetInstance(), LocationPermissions, 1000);
                 }
+                // A refused or dismissed request never turns into a grant: the wait for the user's answer ends after 30 seconds.
+                var until = DateTime.Now.AddSeconds(30);
                 do
                 {
                     PermisionReadCheck = ContextCompat.CheckSelfPermission(
                 global::Android.App.Application.Context, Android.Manifest.Permission.BluetoothConnect);
                     await Task.Delay(388);
                 }
-                while (PermisionReadCheck != Android.Content.PM.Permission.Granted);
+                while (PermisionReadCheck != Android.Content.PM.Permission.Granted && DateTime.Now < until);
             }
 
             var pairedDevices = new List<string>();

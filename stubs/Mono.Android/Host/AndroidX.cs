@@ -1,4 +1,4 @@
-// Stand-in for AndroidX (AppCompat, Core): the host grants every permission; a notification keeps its title and text.
+// Stand-in for AndroidX (AppCompat, Core): the host grants every permission (a test may set Answer to refuse them); a notification keeps its title and text.
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
@@ -19,7 +19,8 @@ namespace AndroidX.Core.Content
 {
 	public static class ContextCompat
 	{
-		public static Permission CheckSelfPermission (Context context, string permission) => Permission.Granted;
+		public static Permission Answer = Permission.Granted;
+		public static Permission CheckSelfPermission (Context context, string permission) => Answer;
 	}
 }
 
