@@ -61,6 +61,28 @@ namespace EvnoNo.Tests
             finally { printer.Stop(); }
         }
 
+        // A zero byte from a paired printer is data: it is read, not skipped.
+        [Fact]
+        public void BluetoothReadsAZeroByte()
+        {
+            var printer = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 9101);
+            printer.Start();
+            try
+            {
+                Started();
+                TestApp.Configure("Sybedor", "Bluetooth", "Printer");
+                var bluetooth = new EvnoNo.Droid.Communication.Bluetooth();
+                bluetooth.Open("Printer");
+                using (var device = printer.AcceptTcpClient())
+                {
+                    device.GetStream().Write(new byte[] { 0, 5 }, 0, 2);
+                    Assert.Equal(0, bluetooth.ReadByte().Result);
+                    Assert.Equal(5, bluetooth.ReadByte().Result);
+                }
+            }
+            finally { printer.Stop(); }
+        }
+
         // USB permission refused or dismissed: opening the USB serial port gives up instead of spinning for ever.
         [Fact]
         public void UsbSerialPermissionRefusedEndsTheOpen()

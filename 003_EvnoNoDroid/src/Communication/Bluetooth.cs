@@ -202,8 +202,8 @@ namespace EvnoNo.Droid.Communication
         }
 
         /// <summary>
-        /// Returns the next non-zero byte, waiting up to 5 seconds. A zero from GetByte is treated
-        /// as a timeout: the socket is closed and dropped and the failure is rethrown.
+        /// Returns the next byte, waiting up to 5 seconds. A -1 from GetByte is treated as a
+        /// timeout: the socket is closed and dropped and the failure is rethrown.
         /// </summary>
         public async Task<int> ReadByte()
         {
@@ -224,7 +224,7 @@ namespace EvnoNo.Droid.Communication
                 try
                 {
                     resp = await GetByte(5);
-                    if (resp == 0)
+                    if (resp == -1)
                     {
                         throw new Exception("Connection timeout");
                     }
@@ -245,14 +245,13 @@ namespace EvnoNo.Droid.Communication
         }
 
         /// <summary>
-        /// Busy-polls the input stream until a non-zero byte arrives or the timer clears reading. A
-        /// zero byte from the device is skipped, and the return value 0 always means "nothing
-        /// received". ReadByte returns -1 at end of stream, and that value breaks out of the loop
-        /// like data.
+        /// Busy-polls the input stream until a byte (zero included) arrives or the timer clears
+        /// reading. The return value -1 always means "nothing received"; the -1 that the stream's
+        /// ReadByte returns at end of stream is not data either, so the wait goes on.
         /// </summary>
         public async Task<int> GetByte(int timeoutInSeconds)
         {
-            int foundByte = 0; bool reading = true;
+            int foundByte = -1; bool reading = true;
 
             try
             {
@@ -264,7 +263,7 @@ namespace EvnoNo.Droid.Communication
             }
             catch (Exception ex)
             {
-                return 0;
+                return -1;
             }
             var until = DateTime.Now.AddSeconds(timeoutInSeconds);
             while (reading && DateTime.Now < until)
@@ -279,7 +278,7 @@ namespace EvnoNo.Droid.Communication
                     await Task.Yield();
                 }
 
-                if (foundByte != 0)
+                if (foundByte != -1)
                     break;
             }
             return foundByte;
@@ -431,7 +430,7 @@ namespace EvnoNo.Droid.Communication
         /// </summary>
         public int ReadB()
         {
-            int foundByte = 0; bool reading = true;
+            int foundByte = -1; bool reading = true;
 
 
             try
@@ -442,7 +441,7 @@ namespace EvnoNo.Droid.Communication
             }
             catch (Exception ex)
             {
-                return 0;
+                return -1;
             }
             while (reading)
             {
@@ -451,7 +450,7 @@ namespace EvnoNo.Droid.Communication
                     foundByte = bluetoothSocket.InputStream.ReadByte();
 
                 }
-                if (foundByte != 0)
+                if (foundByte != -1)
                     break;
             }
             return foundByte;
