@@ -163,6 +163,21 @@ namespace EvnoNo.Tests
             }
         }
 
+        // The ANAF export of this month: one that the printer refuses (a receipt is open) is reported as failed.
+        [Fact]
+        public void CustomAnafExport()
+        {
+            using (var device = (CustomDevice)new CustomDevice("CP000001", "RO123456").Start(9100))
+            {
+                Started();
+                TestApp.Configure("Custom", "Lan", "127.0.0.1");
+                var from = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+                var to = from.AddMonths(1).AddDays(-1);
+                device.Open = true;
+                Assert.False(AppSettings.Driver.ExportAnafFiles(from, to, TestApp.Files).Result.Succeded);
+            }
+        }
+
         [Fact]
         public void OrgtechOverItsHttpInterface()
         {

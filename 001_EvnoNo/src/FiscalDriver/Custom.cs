@@ -647,7 +647,9 @@ namespace EvnoNo.FiscalDriver
             finally
             {
                 string dateParamLast = "7408";
-                operationResult = ExecuteCommandByConnection(dateParamLast, comunicationElement);
+                OperationResult closeResult = ExecuteCommandByConnection(dateParamLast, comunicationElement);
+                if (operationResult.Succeded)
+                    operationResult = closeResult;
 
                 CloseComunication();
 
