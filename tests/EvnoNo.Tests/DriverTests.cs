@@ -1,5 +1,8 @@
 using System;
+using System.Net;
 using System.Net.Http;
+using System.Net.Sockets;
+using System.Text;
 using System.Threading.Tasks;
 using EvnoNo.Devices;
 using Newtonsoft.Json.Linq;
@@ -176,6 +179,38 @@ namespace EvnoNo.Tests
                 device.Open = true;
                 Assert.False(AppSettings.Driver.ExportAnafFiles(from, to, TestApp.Files).Result.Succeded);
             }
+        }
+
+        // A Custom printer that answers each command with its header alone, and the export's chunk reads (7403) first with one reply, then with another:
+        // the export ends, whatever the replies.
+        [Theory]
+        [InlineData("", "", false)]                            // empty replies, again and again: the export fails
+        public void CustomAnafExportEndsOnRepliesWithoutData(string first, string then, bool succeeds)
+        {
+            Started();
+            TestApp.Configure("Custom", "Lan", "127.0.0.1");
+            var printer = new TcpListener(IPAddress.Loopback, 9100);
+            printer.Start();
+            try
+            {
+                Task.Run(() =>
+                {
+                    var frame = new StringBuilder();
+                    using (var s = printer.AcceptTcpClient().GetStream())
+                        for (int b, n = 0; (b = s.ReadByte()) >= 0;)
+                        {
+                            if (b == 2) frame.Clear();
+                            if (b != 3) { frame.Append((char)b); continue; }
+                            var head = frame.ToString(1, 7);
+                            var reply = Encoding.ASCII.GetBytes("\u0002" + (head.EndsWith("7403") ? (n++ == 0 ? first : then) : head + "00") + "\u0003");
+                            s.Write(reply, 0, reply.Length);
+                        }
+                });
+                var export = Task.Run(() => AppSettings.Driver.ExportAnafFiles(DateTime.Today, DateTime.Today, TestApp.Files));
+                Assert.True(export.Wait(15000), "the export never ended");
+                Assert.Equal(succeeds, export.Result.Succeded);
+            }
+            finally { printer.Stop(); }
         }
 
         [Fact]

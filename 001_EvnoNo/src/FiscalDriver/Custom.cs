@@ -612,11 +612,11 @@ namespace EvnoNo.FiscalDriver
 
                             comunicationElement.CEFWrite(sendCommand);
 
-                            comunicationElement.CEFRead(expectedHeader, out tempResult);
+                            int readStatus = comunicationElement.CEFRead(expectedHeader, out tempResult);
 
                             if (tempResult != null && tempResult != "")
                             {
-                                if (!tempResult.Contains("ERR90"))
+                                if (!tempResult.Contains("ERR"))
                                 {
                                     if (tempResult.Length > 13)
                                     {
@@ -631,9 +631,25 @@ namespace EvnoNo.FiscalDriver
                                 }
                                 else
                                 {
+                                    // ERR90 is the end of the data; any other error ends the export as failed.
                                     isDone = false;
+                                    if (!tempResult.Contains("ERR90"))
+                                    {
+                                        operationResult.Succeded = false;
+                                        operationResult.ErrorCode = tempResult;
+                                        operationResult.ResultInfo = "";
+                                        GetErrInfo(operationResult, tempResult);
+                                    }
                                 }
 
+                            }
+                            else
+                            {
+                                // A failed or empty read ends the export as failed instead of asking again for ever.
+                                isDone = false;
+                                operationResult.Succeded = false;
+                                operationResult.ResultInfo = "Eroare de conexiune";
+                                operationResult.ErrorCode = readStatus.ToString();
                             }
                         }
                     }
