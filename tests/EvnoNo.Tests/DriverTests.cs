@@ -185,6 +185,7 @@ namespace EvnoNo.Tests
         // the export ends, whatever the replies.
         [Theory]
         [InlineData("", "", false)]                            // empty replies, again and again: the export fails
+        [InlineData("000740300", "0007403ERR9000", true)]      // a chunk with no data, then the end of the data
         public void CustomAnafExportEndsOnRepliesWithoutData(string first, string then, bool succeeds)
         {
             Started();

@@ -626,7 +626,8 @@ namespace EvnoNo.FiscalDriver
                                     }
                                     else
                                     {
-                                        result.Append(tempResult);
+                                        // A reply too short to hold data past its header and checksum ends the data.
+                                        isDone = false;
                                     }
                                 }
                                 else
