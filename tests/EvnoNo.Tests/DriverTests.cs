@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
@@ -166,7 +167,8 @@ namespace EvnoNo.Tests
             }
         }
 
-        // The ANAF export of this month: one that the printer refuses (a receipt is open) is reported as failed.
+        // The ANAF export of this month: one that the printer refuses (a receipt is open) is reported as failed;
+        // once it is taken, the zip that the export page shares is left in the export folder with what the printer sent.
         [Fact]
         public void CustomAnafExport()
         {
@@ -178,6 +180,9 @@ namespace EvnoNo.Tests
                 var to = from.AddMonths(1).AddDays(-1);
                 device.Open = true;
                 Assert.False(AppSettings.Driver.ExportAnafFiles(from, to, TestApp.Files).Result.Succeded);
+                device.Open = false;
+                Assert.True(AppSettings.Driver.ExportAnafFiles(from, to, TestApp.Files).Result.Succeded);
+                Assert.StartsWith("<Export serie=\"CP000001\"", File.ReadAllText(Path.Combine(TestApp.Files, "XML_Perioada_" + from.ToString("dd-MM-yyyy") + "_" + to.ToString("dd-MM-yyyy") + ".zip")));
             }
         }
 

@@ -689,6 +689,9 @@ namespace EvnoNo.FiscalDriver
 
                         Directory.CreateDirectory(tempDir);
 
+                        // the archive stays under the name that the export page shares
+                        File.Copy(pkcs7exportPath, exportPath + "/XML_Perioada_" + deLa.ToString("dd-MM-yyyy") + "_" + panaLa.ToString("dd-MM-yyyy") + ".zip", true);
+
                         Directory.Delete(tempDir, true);
                         File.Delete(pkcs7exportPath);
                     }
