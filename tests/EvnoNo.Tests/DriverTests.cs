@@ -164,6 +164,8 @@ namespace EvnoNo.Tests
             {
                 var result = PrintAndReport("Custom", "Lan", "127.0.0.1");
                 Assert.Equal(11.00m, device.DayTotal);
+                // With no receipt left open there is nothing to cancel: the printer refuses, and so does the reply.
+                Assert.Contains("\"ReceiptStatus\":false", TestApp.Send(HttpMethod.Post, "/api/CancelReceipt", "[]"));
             }
         }
 

@@ -466,14 +466,17 @@ namespace EvnoNo.FiscalDriver
             try
             {
                 string commandToSend = "4004";
-                ExecuteCommand(commandToSend);
+                OperationResult opNefiscal = ExecuteCommand(commandToSend);
 
                 commandToSend = "3001811anulare bon000000000";
                 OperationResult opCrBon = ExecuteCommand(commandToSend);
                 if (!opCrBon.Succeded)
                 {
                     commandToSend = "3013";
-                    ExecuteCommand(commandToSend);
+                    OperationResult opInchidere = ExecuteCommand(commandToSend);
+                    // nothing was ended when neither this close nor the non-fiscal close (4004) went through
+                    if (!opInchidere.Succeded && !opNefiscal.Succeded)
+                        operationResult = opInchidere;
                 }
             }
             catch (Exception ex)
