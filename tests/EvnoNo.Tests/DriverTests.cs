@@ -50,17 +50,20 @@ namespace EvnoNo.Tests
             PrintAndReport(null, null, null);
         }
 
-        // A paired printer that takes the commands and never answers: the receipt fails instead of waiting for ever.
-        [Fact]
-        public void SybedorOverBluetoothThatNeverAnswers()
+        // A paired printer that takes the commands and never answers: the receipt (Sybedor) fails instead of waiting for ever,
+        // and the X report (Daisy) fails instead of counting as done.
+        [Theory]
+        [InlineData("Sybedor", Receipt)]
+        [InlineData("Daisy", "[\"X^\"]")]
+        public void PairedPrinterThatNeverAnswers(string brand, string body)
         {
             var printer = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 9101);
             printer.Start();
             try
             {
                 Started();
-                TestApp.Configure("Sybedor", "Bluetooth", "Printer");
-                Assert.Contains("\"ReceiptStatus\":false", TestApp.Send(HttpMethod.Post, "/api/Receipt", Receipt));
+                TestApp.Configure(brand, "Bluetooth", "Printer");
+                Assert.Contains("\"ReceiptStatus\":false", TestApp.Send(HttpMethod.Post, "/api/Receipt", body));
             }
             finally { printer.Stop(); }
         }
@@ -115,21 +118,6 @@ namespace EvnoNo.Tests
                 device.CloseError = 82;
                 Assert.StartsWith("200 {\"ReceiptStatus\":false", TestApp.Send(HttpMethod.Post, "/api/Receipt", Receipt));
             }
-        }
-
-        // A paired Daisy that takes the command and never answers: the X report fails instead of counting as done.
-        [Fact]
-        public void DaisyOverBluetoothThatNeverAnswers()
-        {
-            var printer = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 9101);
-            printer.Start();
-            try
-            {
-                Started();
-                TestApp.Configure("Daisy", "Bluetooth", "Printer");
-                Assert.Contains("\"ReceiptStatus\":false", TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"X^\"]"));
-            }
-            finally { printer.Stop(); }
         }
 
         [Fact]
