@@ -1,22 +1,13 @@
 using EvnoNo.CustomControls;
 using EvnoNo.Models;
-using EvnoNo.Services;
 using EvnoNo.Utils;
-using EvnoNo.Utils.Resources;
-using EvnoNo.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace EvnoNo.Views
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class ConfigAmefPage : ContentView
 	{
-		public ConfigAmefPage ()
-		{
-			InitializeComponent ();
-		}
-
 		/// <summary>
 		/// Builds one row per list item. Both layouts are always created; exactly one is meant to
 		/// be shown, chosen by the item's IsSelected and IsNotSelected, so both must stay in step
