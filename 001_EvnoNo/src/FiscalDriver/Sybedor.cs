@@ -872,8 +872,9 @@ namespace EvnoNo.FiscalDriver
             return sumaDiscount.ToString("n2").Replace(CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, "").Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, ".");
         }
         /// <summary>
-        /// Local estimate of a sale's discount. lineNumber is treated as the sale's zero-based
-        /// index, so LineNumber must equal index + 1 for the lookups to find the right line.
+        /// Local estimate of a sale's discount. lineNumber is the sale's zero-based index and the
+        /// value is read from the line after it: "4" takes the amount as is, "2" takes a percent
+        /// of Price * Quantity, e.g. 10 on 50.00 gives 5.00.
         /// </summary>
         public decimal DiscountValue(ReceiptLine x, int lineNumber)
         {
@@ -882,14 +883,10 @@ namespace EvnoNo.FiscalDriver
             switch (GetNextPozDiscountType(lineNumber))
             {
                 case "4": //descint val.abs;
-                    // The value read here is the one at index lineNumber, which is the sale line,
-                    // not the next line. A sale line is not an adjustment, so this reads "0.00".
-                    valDisc = Convert.ToDecimal(GetNextPozDiscountValue(lineNumber)) / 100;
+                    valDisc = Convert.ToDecimal(GetNextPozDiscountValue(lineNumber + 1), CultureInfo.InvariantCulture);
                     break;
                 case "2": //descint proc 1
-                    // The percent is divided by 100 twice. Example: 10% on 50.00 gives 50 × 10 /
-                    // 10000 = 0.05.
-                    var procDiscDecimal = Convert.ToDecimal(GetNextPozDiscountValue(x.LineNumber - 1)) / 100 / 100;
+                    var procDiscDecimal = Convert.ToDecimal(GetNextPozDiscountValue(lineNumber + 1), CultureInfo.InvariantCulture) / 100;
                     valDisc = sumLine * procDiscDecimal;
                     break;
                 default:
