@@ -905,10 +905,10 @@ namespace EvnoNo.FiscalDriver
             switch (GetNextPozDiscountType(lineNumber))
             {
                 case "3": //maj val.abs;
-                    valInc = Convert.ToDecimal(GetNextPozDiscountValue(lineNumber)) / 100;
+                    valInc = Convert.ToDecimal(GetNextPozDiscountValue(lineNumber + 1), CultureInfo.InvariantCulture);
                     break;
                 case "1": //maj proc 1
-                    var procDiscDecimal = Convert.ToDecimal(GetNextPozDiscountValue(x.LineNumber - 1)) / 100 / 100;
+                    var procDiscDecimal = Convert.ToDecimal(GetNextPozDiscountValue(lineNumber + 1), CultureInfo.InvariantCulture) / 100;
                     valInc = sumLine * procDiscDecimal;
                     break;
                 default:
