@@ -1016,10 +1016,10 @@ namespace EvnoNo.FiscalDriver
             decimal subTotalVal = 0.00m;
             if (subTotal != null)
             {
-                subTotalVal += GetNextPozDiscountType(subTotal.LineNumber - 1) == "4" ? Convert.ToDecimal(GetNextPozDiscountValue(subTotal.LineNumber)) : 0;
-                subTotalVal += GetNextPozDiscountType(subTotal.LineNumber - 1) == "2" ? totalValue * (Convert.ToDecimal(GetNextPozDiscountValue(subTotal.LineNumber)) / 100) : 0;
-                subTotalVal -= GetNextPozDiscountType(subTotal.LineNumber - 1) == "3" ? Convert.ToDecimal(GetNextPozDiscountValue(subTotal.LineNumber)) : 0;
-                subTotalVal -= GetNextPozDiscountType(subTotal.LineNumber - 1) == "1" ? totalValue * (Convert.ToDecimal(GetNextPozDiscountValue(subTotal.LineNumber)) / 100) : 0;
+                subTotalVal += GetNextPozDiscountType(subTotal.LineNumber - 1) == "4" ? Convert.ToDecimal(GetNextPozDiscountValue(subTotal.LineNumber - 1)) : 0;
+                subTotalVal += GetNextPozDiscountType(subTotal.LineNumber - 1) == "2" ? totalValue * (Convert.ToDecimal(GetNextPozDiscountValue(subTotal.LineNumber - 1)) / 100) : 0;
+                subTotalVal -= GetNextPozDiscountType(subTotal.LineNumber - 1) == "3" ? Convert.ToDecimal(GetNextPozDiscountValue(subTotal.LineNumber - 1)) : 0;
+                subTotalVal -= GetNextPozDiscountType(subTotal.LineNumber - 1) == "1" ? totalValue * (Convert.ToDecimal(GetNextPozDiscountValue(subTotal.LineNumber - 1)) / 100) : 0;
             }
             var allSubtotalsVal = Math.Round(Subtotals.Sum(x =>
                (GetNextPozDiscountType(x.LineNumber - 1) == "4" ? Convert.ToDecimal(GetNextPozDiscountValue(x.LineNumber)) : 0)
