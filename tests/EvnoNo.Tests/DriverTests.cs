@@ -112,6 +112,9 @@ namespace EvnoNo.Tests
                 // A unit that none of the nine departments has is sold in its VAT group's "buc" department.
                 Assert.Contains("\"ReceiptStatus\":true", TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"S^Ceai^500^1000^cana^1^1\",\"P^1^500\"]"));
                 Assert.Equal(16.00m, device.DayTotal);
+                // A 10 % markup on one sale and a 0.50 markup on another are printed: 5.50 + 6.50.
+                Assert.Contains("\"ReceiptStatus\":true", TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"S^Paine^250^2000^buc^1^1\",\"MP^1000\",\"S^Lapte^600^1000^l^2^1\",\"MV^50\",\"P^1^1200\"]"));
+                Assert.Equal(28.00m, device.DayTotal);
                 // A cash out of more than the drawer holds is refused by the register, and so fails.
                 Assert.Contains("\"ReceiptStatus\":false", TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"O^99900\"]"));
                 // A close the register refuses fails the receipt, and the reply still comes.

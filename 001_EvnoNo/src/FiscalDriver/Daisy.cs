@@ -456,12 +456,21 @@ namespace EvnoNo.FiscalDriver
                                     {
                                         sb.Append("-" + discountVal);
                                     }
+                                    if (discountType == "1")
+                                    {
+                                        sb.Append("+" + discountVal);
+                                    }
                                     sb.Append("@");
                                     sb.Append(price);
                                     if (discountType == "4")
                                     {
                                         sb.Append("$");
                                         sb.Append("-" + discountVal);
+                                    }
+                                    if (discountType == "3")
+                                    {
+                                        sb.Append("$");
+                                        sb.Append("+" + discountVal);
                                     }
                                     OperationResult salePlu = await CustomCommand(58, sb.ToString());
                                     if (!salePlu.Succeded)
