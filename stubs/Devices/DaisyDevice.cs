@@ -18,6 +18,8 @@ namespace EvnoNo.Devices
         public readonly Dictionary<int, (string Name, decimal Price, string Group, int Dept)> Plus = new Dictionary<int, (string, decimal, string, int)>();
         public int ReceiptNo, DocNo, ZNo, CloseError;
         public bool Open, NonFiscal;
+        // Set by a test: every frame is refused with a NAK, as a bad one is.
+        public bool Reject;
         public decimal Total, Paid, Cash, DayTotal;
         int error, code3;
 
@@ -36,7 +38,7 @@ namespace EvnoNo.Devices
                 var data = ReadBytes(s, len);
                 var tail = ReadBytes(s, 6);
                 int sum = head.Sum(x => x) + data.Sum(x => x) + 5;
-                if (tail[0] != 5 || tail[5] != 3 || Enumerable.Range(0, 4).Any(i => tail[1 + i] != ((sum >> (12 - 4 * i)) & 15) + 48)) { s.WriteByte(0x15); continue; }
+                if (Reject || tail[0] != 5 || tail[5] != 3 || Enumerable.Range(0, 4).Any(i => tail[1 + i] != ((sum >> (12 - 4 * i)) & 15) + 48)) { s.WriteByte(0x15); continue; }
                 string reply;
                 var status = new byte[] { 0x80, 0x80, 0x80, 0x80, 0x80, 0x80 };
                 lock (this)

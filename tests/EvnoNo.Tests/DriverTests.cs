@@ -117,6 +117,10 @@ namespace EvnoNo.Tests
                 Assert.Equal(28.00m, device.DayTotal);
                 // A cash out of more than the drawer holds is refused by the register, and so fails.
                 Assert.Contains("\"ReceiptStatus\":false", TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"O^99900\"]"));
+                // A command the register refuses with a NAK fails instead of counting as done.
+                device.Reject = true;
+                Assert.Contains("\"ReceiptStatus\":false", TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"X^\"]"));
+                device.Reject = false;
                 // A close the register refuses fails the receipt, and the reply still comes.
                 device.CloseError = 82;
                 Assert.StartsWith("200 {\"ReceiptStatus\":false", TestApp.Send(HttpMethod.Post, "/api/Receipt", Receipt));

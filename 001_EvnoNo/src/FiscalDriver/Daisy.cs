@@ -1823,9 +1823,9 @@ namespace EvnoNo.FiscalDriver
 
 
         /// <summary>
-        /// Every device call goes through here. A failed write is always reported as a connection
-        /// error. Otherwise the reply is read after a 50 ms pause. A read or parse exception fails
-        /// the command with an empty ResultInfo.
+        /// Every device call goes through here. A failed write, or one the device rejects with a
+        /// NAK, is always reported as a connection error. Otherwise the reply is read after a 50 ms
+        /// pause. A read or parse exception fails the command with an empty ResultInfo.
         /// </summary>
         public async Task<OperationResult> CustomCommand(int cmd, string arguments)
         {
@@ -2451,8 +2451,9 @@ namespace EvnoNo.FiscalDriver
         /// <summary>
         /// Builds and sends one request frame: the arguments go in from offset 4, MakeTransStart
         /// fills the four header slots and MakeTransEnd appends the end marker, the check digits
-        /// and the terminator. It then waits for the first reply byte. A null return means the
-        /// arguments could not be converted, and CustomCommand dereferences that result directly.
+        /// and the terminator. It then waits for the first reply byte; a NAK (21) fails the result.
+        /// A null return means the arguments could not be converted, and CustomCommand
+        /// dereferences that result directly.
         /// </summary>
         public async Task<OperationResult> GetByteArray(StringBuilder data, int code)
         {
@@ -2513,14 +2514,18 @@ namespace EvnoNo.FiscalDriver
                 takeByte = (byte)(await this.ecmConnection.ReadByte());
             } while (takeByte == 22); //filter from the data the slowly data
 
-            // Byte 21 and any byte other than 1 only produce a log line here; the result still
-            // reports the write as successful.
+            // Byte 21 (NAK) means the device rejected the frame, so the write fails; any other byte
+            // than 1 only produces a log line here.
             if (takeByte != 21)
             {
                 if (takeByte != 1)
                 {
                     Console.WriteLine("Invalid data received, expected 0x01, got 0x" + takeByte.ToString("X2"));
                 }
+            }
+            else
+            {
+                result.Succeded = false;
             }
             return result;
         }
