@@ -135,6 +135,10 @@ namespace EvnoNo.Tests
                 var result = PrintAndReport("Normevio", "Serial", "115200");
                 Assert.Equal(device.ReceiptNo.ToString(), (string)result.Receipt["ReceiptNumber"]);
                 Assert.Equal(11.00m, device.DayTotal);
+                // The driver test (STATUS^) gives the serial; with the printer gone it fails.
+                Assert.Contains("\"ReceiptStatus\":true,\"ReceiptNumber\":\"NV000001\"", TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"STATUS^\"]"));
+                device.Dispose();
+                Assert.Contains("\"ReceiptStatus\":false", TestApp.Send(HttpMethod.Post, "/api/Receipt", "[\"STATUS^\"]"));
             }
         }
 

@@ -1272,8 +1272,7 @@ namespace EvnoNo.FiscalDriver
 
         /// <summary>
         /// param 1 reads the first '`' field as the device serial. It stores the serial only when
-        /// it is non-empty and has no NUL characters. Errors are swallowed and leave the default
-        /// success result.
+        /// it is non-empty and has no NUL characters. An error fails the result with its message.
         /// </summary>
         public async Task<OperationResult> TestDriver(int param)
         {
@@ -1297,8 +1296,9 @@ namespace EvnoNo.FiscalDriver
                         AppSettings.SetSettings();
                     }
                 }
-                catch (Exception)
+                catch (Exception exc)
                 {
+                    operationResult = new OperationResult(false, exc.Message, "", null);
                 }
             }
 
