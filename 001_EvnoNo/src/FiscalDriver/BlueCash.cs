@@ -1371,9 +1371,7 @@ namespace EvnoNo.FiscalDriver
                 {
                     for (int i = Convert.ToInt32(values[4]); i <= Convert.ToInt32(values[6]); i++)
                     {
-                        // Type 212 sends the same fixed arguments on every pass, so the loop
-                        // counter only sets how many times it is printed.
-                        returnResult = await CustomCommand(125, "3" + sep + "10001" + sep + "1" + sep);
+                        returnResult = await CustomCommand(125, "3" + sep + i.ToString() + sep + "1" + sep);
                     }
                 }
 
