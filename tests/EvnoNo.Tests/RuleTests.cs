@@ -140,6 +140,11 @@ namespace EvnoNo.Tests
             var bad = new Sybedor(new MemoryConnection(Hex(reply.Replace("3F 33 03", "3F 34 03"))));
             await bad.CreatePacket(69, "X\t");
             Assert.Equal("", await bad.ReadPacket());
+            // A frame the printer refuses (NAK) is sent again; refused three times, the command fails.
+            var refusedOnce = new MemoryConnection(Hex("15 " + reply));
+            Assert.True((await new Sybedor(refusedOnce).CreatePacket(69, "X\t")).Succeded);
+            Assert.Equal(2 * 218, refusedOnce.Sent.Length);
+            Assert.False((await new Sybedor(new MemoryConnection(Hex("15 15 15"))).CreatePacket(69, "X\t")).Succeded);
             var text = new MemoryConnection(Hex(reply));
             await new Sybedor(text).CreatePacket(54, "Ciorbă\t");
             Assert.Equal("Ciorb?\t", System.Text.Encoding.ASCII.GetString(text.Sent.ToArray(), 10, 7));

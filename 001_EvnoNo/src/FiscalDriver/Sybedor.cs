@@ -2215,8 +2215,8 @@ namespace EvnoNo.FiscalDriver
                     }
                     while (received == 22);
 
-                    // Both outcomes return the write result. The byte read here only decides
-                    // whether a warning is logged; ReadPacket then reads the rest of the reply.
+                    // A NAK (21) sends the frame again. Any other byte returns the write result and
+                    // only decides whether a warning is logged; ReadPacket then reads the reply.
                     if (received != 21)
                     {
                         if (received != 1)
@@ -2225,11 +2225,10 @@ namespace EvnoNo.FiscalDriver
                         }
                         return operationResult;  // Expected ACK
                     }
-                    return operationResult;
+                    tryCount++;
 
                 }
-                // Reached only if the retry loop exits without returning. Every pass through the
-                // loop returns.
+                // Reached when the device refused the frame three times.
                 throw new Exception("Invalid packet checksum!");
             }
             catch (Exception ex)
