@@ -1590,9 +1590,9 @@ namespace EvnoNo.FiscalDriver
                     } while (result == 0x16);
 
 
-                    // 0x15 and any other byte both return the result of the write. Only a byte
-                    // other than 0x01 or 0x15 is logged. The response body is not read here;
-                    // ReadPacket does that.
+                    // 0x15 (NAK) sends the frame again, up to three times. Any other byte returns
+                    // the result of the write, and only a byte other than 0x01 is logged. The
+                    // response body is not read here; ReadPacket does that.
                     if (result != 0x15)
                     {
                         if (result != 0x01)
@@ -1600,7 +1600,7 @@ namespace EvnoNo.FiscalDriver
 
                         return operationResult;
                     }
-                    return operationResult;
+                    continue;
                 }
                 throw new Exception("Invalid packet checksum!");
             }
